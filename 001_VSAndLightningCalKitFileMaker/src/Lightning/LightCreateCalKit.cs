@@ -1,0 +1,158 @@
+using System;
+using System.Windows.Forms;
+
+namespace VSAndLightningCalKitFileMaker.Lightning
+{
+    public partial class LightCreateCalKit : Form
+    {
+        private VSAndLightningCalKitFileMaker.Lightning.Edit.LightEditWave lightEditWave;
+        private VSAndLightningCalKitFileMaker.Lightning.Edit.LightEditOpen lightEditOpen;
+        private VSAndLightningCalKitFileMaker.Lightning.Edit.LightEditShort lightEditShort;
+        private CalKitFileMaker calKitForm;
+
+        /// <summary>
+        /// Dialog that picks a connector geometry, port gender and discontinuity, finds the
+        /// matching entry in the parent's component table, and opens the edit dialog for that
+        /// entry's simple type.
+        /// </summary>
+        public LightCreateCalKit()
+        {
+            InitializeComponent();
+            lightEditWave = new VSAndLightningCalKitFileMaker.Lightning.Edit.LightEditWave();
+            lightEditOpen = new VSAndLightningCalKitFileMaker.Lightning.Edit.LightEditOpen();
+            lightEditShort = new VSAndLightningCalKitFileMaker.Lightning.Edit.LightEditShort();
+            // Setting index 0 raises SelectedIndexChanged, so the radio buttons start disabled for
+            // the first geometry.
+            connectorGeomComboBox.SelectedIndex = 0;
+        }
+
+        /// <summary>
+        /// Must be called before Create is clicked; createButton_Click reads calKitForm without a
+        /// null check.
+        /// </summary>
+        public void setParentForm(CalKitFileMaker parent)
+        {
+            calKitForm = parent;
+        }
+
+        //============================================================================
+        void connectorGeomComboBox_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            // Index 0 ignores both gender and discontinuity, and index 3 ignores gender only; the
+            // matching in createButton_Click applies the same rules.
+            if (connectorGeomComboBox.SelectedIndex == 0)
+            {
+                femaleRadioButton.Enabled = false;
+                maleRadioButton.Enabled = false;
+                openRadioButton.Enabled = false;
+                shortRadioButton.Enabled = false;
+            }
+            else if (connectorGeomComboBox.SelectedIndex == 3)
+            {
+                femaleRadioButton.Enabled = false;
+                maleRadioButton.Enabled = false;
+                openRadioButton.Enabled = true;
+                shortRadioButton.Enabled = true;
+            }
+            else
+            {
+                femaleRadioButton.Enabled = true;
+                maleRadioButton.Enabled = true;
+                openRadioButton.Enabled = true;
+                shortRadioButton.Enabled = true;
+            }
+        }
+
+        private void connectorGeomComboBox_Click(object sender, EventArgs e)
+        {
+            // Opens the list on any click in the box, not only on the arrow.
+            connectorGeomComboBox.DroppedDown = true;
+        }
+
+        private void createButton_Click(object sender, EventArgs e)
+        {
+            short index;
+            short gender = -1;
+            short discont = -1;
+            bool compFound = false;
+
+            // The warning does not return, so the search below still runs with index -1.
+            if (connectorGeomComboBox.SelectedIndex == -1)
+            {
+                MessageBox.Show("Please select connector geometry.",
+                    "Create Cal Kit Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            }
+
+            // A disabled radio button keeps its Checked state, so gender and discontinuity are
+            // still set here even when the geometry ignores them.
+            if (femaleRadioButton.Checked)
+            {
+                gender = 0;
+            }
+            else if (maleRadioButton.Checked)
+            {
+                gender = 1;
+            }
+
+            if (openRadioButton.Checked)
+            {
+                discont = 0;
+            }
+            else if (shortRadioButton.Checked)
+            {
+                discont = 1;
+            }
+
+            // The for loop increments index once more after the match sets compFound, so the
+            // matching entry is index - 1.
+            for (index = 0;
+                 (index < calKitForm.compTypesArr.Length) && (compFound == false);
+                 index++)
+            {
+                if (connectorGeomComboBox.SelectedIndex == (short)calKitForm.compTypesArr[index].geometry &&
+                    connectorGeomComboBox.SelectedIndex == 0)
+                {
+                    compFound = true;
+                }
+                else if (connectorGeomComboBox.SelectedIndex == (short)calKitForm.compTypesArr[index].geometry &&
+                         connectorGeomComboBox.SelectedIndex == 3 &&
+                         discont == calKitForm.compTypesArr[index].discontinuity)
+                {
+                    compFound = true;
+                }
+                else if (gender == calKitForm.compTypesArr[index].gender &&
+                         discont == calKitForm.compTypesArr[index].discontinuity &&
+                         connectorGeomComboBox.SelectedIndex == (short)calKitForm.compTypesArr[index].geometry)
+                {
+                    compFound = true;
+                }
+            }
+            // If nothing matches, index ends at Length and this stores Length - 1, the last table
+            // entry, not -1.
+            calKitForm.tempArrNdx = --index;
+
+            if (calKitForm.compTypesArr[calKitForm.tempArrNdx].simpleType == 0)
+            {
+                // A fresh kit is created before updateCoefficients, so the dialog shows that new
+                // kit's values, not the stored ones.
+                calKitForm.tempWaveKit = new CalKitFileMaker.WaveguideKit(8);
+                lightEditWave.updateCoefficients(calKitForm, this);
+                // The same edit dialog instances are reused across clicks, so updateCoefficients
+                // must run before each ShowDialog to set its parent links and fields.
+                lightEditWave.ShowDialog();
+            }
+            else if (calKitForm.compTypesArr[calKitForm.tempArrNdx].simpleType == 1)
+            {
+                calKitForm.tempOpenKit = new CalKitFileMaker.OpenKit(8);
+                lightEditOpen.updateCoefficients(calKitForm, this);
+                lightEditOpen.ShowDialog();
+            }
+            else if (calKitForm.compTypesArr[calKitForm.tempArrNdx].simpleType == 2)
+            {
+                calKitForm.tempShortKit = new CalKitFileMaker.ShortKit(8);
+                lightEditShort.updateCoefficients(calKitForm, this);
+                lightEditShort.ShowDialog();
+            }
+        }
+    }
+}
