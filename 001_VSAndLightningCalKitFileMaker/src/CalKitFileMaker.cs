@@ -522,6 +522,10 @@ namespace VSAndLightningCalKitFileMaker
                     CalKitAccessPoint.Instance.SSLTCoaxKits = kitAPTempBackup.SSLTCoaxKits;
                     CalKitAccessPoint.Instance.SSLTWaveGuideKits = kitAPTempBackup.SSLTWaveGuideKits;
                 }
+                else
+                {
+                    CalKitAccessPoint.Instance.CreateDefaultKitCollections();
+                }
             }
         }
 
@@ -578,7 +582,7 @@ namespace VSAndLightningCalKitFileMaker
                     vsReadWrite.readXMLConnectorType(FileDir);
                     // Microstrip kits use the microstrip install dialog,
                     // all other kits the coax/waveguide install dialog.
-                    if (vsReadWrite.ConnectorId != VSConsts.ConnectorId.Microstrip)
+                    if (vsReadWrite.ConnectorId != VSConsts.ConnectorId.UserDefined1)
                     {
                         installCalKit2Dlg.FileOnDisk = FileOnDisk;
                         installCalKit2Dlg.SerialNum =

@@ -1,6 +1,6 @@
 using System.Windows.Forms;
 
-using VSCalKitAppManager.VSEnum;
+using static VSCalKitAppManager.VSEnum;
 
 namespace CalKitFileMakerControls
 {

@@ -4,9 +4,9 @@ using System.Drawing;
 using System.Windows.Forms;
 using VSCalKitAppManager;
 using VSCalKitAppManager.Interfaces;
-using VSCalKitAppManager.VSConsts;
-using VSCalKitAppManager.VSEnum;
-using VSCalKitAppManager.VSReadWrite;
+using static VSCalKitAppManager.VSConsts;
+using static VSCalKitAppManager.VSEnum;
+using static VSCalKitAppManager.VSReadWrite;
 
 namespace CalKitFileMakerControls
 {
@@ -46,9 +46,9 @@ namespace CalKitFileMakerControls
         /// </summary>
         private void getModel()
         {
-            if ((LineType == LineType.COAXIAL) || (LineType == LineType.SEMIRIGID))
+            if ((LineType == LineType.Coaxial) || (LineType == LineType.NonDispersive))
             {
-                if (ConnectorSex == ConnectorSex.MALE)
+                if (ConnectorSex == ConnectorSex.Male)
                 {
                     // Only MALE selects MaleModel; any other sex value falls through to
                     // FemaleModel.
@@ -61,7 +61,7 @@ namespace CalKitFileMakerControls
             }
             else
             {
-                model = vsCalKitAccess.CalKitAccess.SSLTMicrostripKits[ConnectorId].Model;
+                model = vsCalKitAccess.CalKitAccess.SSLTMicrostripKits[(SSLTMicrostripConnectorId)ConnectorId].Model;
             }
         }
 
@@ -749,7 +749,7 @@ namespace CalKitFileMakerControls
         {
             // User-defined and microstrip kits hide the second broadband load group. Its text
             // boxes are still filled by initializeThisForm from LoadModel2.
-            if ((connectorId == SSLTConnectorId.USER_DEFINED) || (connectorId == SSLTConnectorId.MicrostripLine))
+            if ((connectorId == SSLTConnectorId.CoaxW1) || (connectorId == SSLTConnectorId.CoaxPoint8mmConn))
             {
                 BBload2GroupBox.Visible = false;
             }

@@ -7,7 +7,7 @@ namespace CalKitFileMakerControls
 {
     public partial class StandardInfoSOLXControl : BaseCalKitFileMakerControl
     {
-        private VSConsts.SOLXConnectorId connectorId = VSConsts.SOLXConnectorId.Rosenberger32KE6;
+        private VSConsts.SOLXConnectorId connectorId = VSConsts.SOLXConnectorId.CoaxGPCThreePointFive;
 
         public StandardInfoSOLXControl()
         {
@@ -51,7 +51,7 @@ namespace CalKitFileMakerControls
             // Coaxial kits are looked up through GetAppropriateConnectorId and split by sex; every
             // other line type indexes the microstrip table with the raw ConnectorId and ignores
             // ConnectorSex.
-            if (LineType == VSEnum.LineType.CoaxialVspmm)
+            if (LineType == VSEnum.LineType.Coaxial)
             {
                 if (ConnectorSex == VSEnum.ConnectorSex.Male)
                     model =
@@ -64,7 +64,7 @@ namespace CalKitFileMakerControls
             }
             else
             {
-                model = VSReadWrite.vsCalKitAccess.CalKitAccess.SOLXMicrostripKits[ConnectorId].Model;
+                model = VSReadWrite.vsCalKitAccess.CalKitAccess.SOLXMicrostripKits[(VSConsts.SOLXMicrostripConnectorId)ConnectorId].Model;
             }
         }
 
@@ -72,8 +72,8 @@ namespace CalKitFileMakerControls
         {
             // These two connectors have their second load box hidden, though initializeThisForm
             // still fills it from LoadModel2.
-            if (connectorId == VSConsts.SOLXConnectorId.Rendalor03SMA635 || 
-                connectorId == VSConsts.SOLXConnectorId.RendalorWRD180635)
+            if (connectorId == VSConsts.SOLXConnectorId.CoaxW1Conn || 
+                connectorId == VSConsts.SOLXConnectorId.CoaxPoint8mmConn)
             {
                 BBload2GroupBox.Visible = false;
             }

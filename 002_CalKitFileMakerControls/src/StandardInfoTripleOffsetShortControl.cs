@@ -40,7 +40,7 @@ namespace CalKitFileMakerControls {
         void getModel() {
             // Coax and WG kits are looked up by the mapped connector id and then by sex. Every
             // other line type indexes the microstrip kits by the raw ConnectorId.
-            if ((LineType == VSEnum.LineType.Coax) || (LineType == VSEnum.LineType.WG)) {
+            if ((LineType == VSEnum.LineType.Coaxial) || (LineType == VSEnum.LineType.NonDispersive)) {
                 if (ConnectorSex == VSEnum.ConnectorSex.Female) {
                     model = VSReadWrite.vsCalKitAccess.CalKitAccess.SSSTCoaxKits[VSReadWrite.GetAppropriateConnectorId(ConnectorId)].FemaleModel;
                 }
@@ -50,7 +50,7 @@ namespace CalKitFileMakerControls {
                 }
             }
             else {
-                model = VSReadWrite.vsCalKitAccess.CalKitAccess.SSSTMicrostripKits[ConnectorId].Model;
+                model = VSReadWrite.vsCalKitAccess.CalKitAccess.SSSTMicrostripKits[(VSConsts.SSSTMicrostripConnectorId)ConnectorId].Model;
             }
         }
 

@@ -3,7 +3,7 @@ using System.Windows.Forms;
 
 using VSCalKitAppManager;
 using VSCalKitAppManager.Interfaces;
-using VSCalKitAppManager.VSCalKitAccess;
+using static VSCalKitAppManager.VSCalKitAccess;
 using CalKitFileMakerControls.Forms;
 using CalKitFileMakerControls.Dialogs;
 
@@ -17,7 +17,7 @@ namespace CalKitFileMakerControls
         private const string SHORT = "Short";
         private const string OPEN = "Open";
 
-        private VSConsts.SOLXConnectorId connectorId = VSConsts.SOLXConnectorId.MALE_COAX_3_5_MM;
+        private VSConsts.SOLXConnectorId connectorId = VSConsts.SOLXConnectorId.CoaxGPCThreePointFive;
         private ISOLXRefModel model;
         private string oldLabel;
         private string tempLabel;
@@ -134,9 +134,9 @@ namespace CalKitFileMakerControls
         {
             // Coax and waveguide-to-coax kits are looked up by a mapped connector id and split by
             // connector sex; microstrip kits use the raw id and have one model.
-            if (LineType == VSEnum.LineType.COAX || LineType == VSEnum.LineType.WG_Coax_Adaptor)
+            if (LineType == VSEnum.LineType.Coaxial || LineType == VSEnum.LineType.NonDispersive)
             {
-                if (this.ConnectorSex == VSEnum.ConnectorSex.MALE)
+                if (this.ConnectorSex == VSEnum.ConnectorSex.Male)
                 {
                     model = VSReadWrite.vsCalKitAccess.CalKitAccess.SOLXCoaxKits[VSReadWrite.GetAppropriateConnectorId(this.ConnectorId)].MaleModel;
                 }
@@ -147,7 +147,7 @@ namespace CalKitFileMakerControls
             }
             else
             {
-                model = VSReadWrite.vsCalKitAccess.CalKitAccess.SOLXMicrostripKits[this.ConnectorId].Model;
+                model = VSReadWrite.vsCalKitAccess.CalKitAccess.SOLXMicrostripKits[(VSConsts.SOLXMicrostripConnectorId)this.ConnectorId].Model;
             }
         }
 
@@ -156,7 +156,7 @@ namespace CalKitFileMakerControls
         /// </summary>
         public override void RestoreFactoryDefaults()
         {
-            if (LineType == VSEnum.LineType.COAX || LineType == VSEnum.LineType.WG_Coax_Adaptor)
+            if (LineType == VSEnum.LineType.Coaxial || LineType == VSEnum.LineType.NonDispersive)
             {
                 VSReadWrite.vsCalKitAccess.CalKitAccess.SOLXCoaxKits[VSReadWrite.GetAppropriateConnectorId(this.ConnectorId)].RestoreFactoryCoef();
             }
@@ -167,7 +167,7 @@ namespace CalKitFileMakerControls
         /// </summary>
         private void SetSlidingLoadBreakPointFreq()
         {
-            if (LineType != VSEnum.LineType.MICROSTRIP)
+            if (LineType != VSEnum.LineType.Microstrip)
             {
                 // The model holds the break frequency in Hz and the box shows GHz: 2.5e9 Hz is
                 // shown as 2.5.
@@ -211,8 +211,8 @@ namespace CalKitFileMakerControls
 #region Load2
             // These two connectors have no second load, so its fields are left unfilled;
             // updateThisForm skips the same two ids when writing back.
-            if (connectorId != VSConsts.SOLXConnectorId.COAX_T7_16 &&
-                connectorId!= VSConsts.SOLXConnectorId.MALE_TT9_16_MM)
+            if (connectorId != VSConsts.SOLXConnectorId.CoaxW1Conn &&
+                connectorId!= VSConsts.SOLXConnectorId.CoaxPoint8mmConn)
             {
                 load2ResistancePE.Text = this.Load2.Resistance.ToString();
                 load2ImpedancePE.Text = this.Load2.LineImped.ToString();
@@ -271,8 +271,8 @@ namespace CalKitFileMakerControls
 
             // Hiding the second load also hides the break-frequency box, overriding what
             // SetSlidingLoadBreakPointFreq set for these two connectors.
-            if (connectorId == VSConsts.SOLXConnectorId.COAX_T7_16 || 
-                 connectorId == VSConsts.SOLXConnectorId.MALE_TT9_16_MM)
+            if (connectorId == VSConsts.SOLXConnectorId.CoaxW1Conn || 
+                 connectorId == VSConsts.SOLXConnectorId.CoaxPoint8mmConn)
             {
                 this.BBLoad2GroupBox.Visible = false;
                 this.breakPointFreqGrpBox.Visible = false;
@@ -307,7 +307,7 @@ namespace CalKitFileMakerControls
 
         public override void CommitChanges()
         {
-            if (LineType == VSEnum.LineType.COAX || LineType == VSEnum.LineType.WG_Coax_Adaptor)
+            if (LineType == VSEnum.LineType.Coaxial || LineType == VSEnum.LineType.NonDispersive)
             {
                 tempLabel = this.ConnectorLabelText;
             }
@@ -317,7 +317,7 @@ namespace CalKitFileMakerControls
             }
             // A label change is checked only for the male side; when the label is unchanged or the
             // side is not male the values are written straight away with no label check.
-            if ((oldLabel != tempLabel) && (this.ConnectorSex == VSEnum.ConnectorSex.MALE))
+            if ((oldLabel != tempLabel) && (this.ConnectorSex == VSEnum.ConnectorSex.Male))
             {
                 this.validateLabel();
             }
@@ -340,13 +340,13 @@ namespace CalKitFileMakerControls
             // not called, so neither the values nor the dialog result are set.
             if (this.IsLabelDuplicated(tempLabel)==false &&this.IsLabelBlank(ConnectorLabelText)==false)
             {
-                if (LineType == VSEnum.LineType.COAX || LineType == VSEnum.LineType.WG_Coax_Adaptor)
+                if (LineType == VSEnum.LineType.Coaxial || LineType == VSEnum.LineType.NonDispersive)
                 {
                     VSReadWrite.vsCalKitAccess.CalKitAccess.SOLXCoaxKits[VSReadWrite.GetAppropriateConnectorId(this.ConnectorId)].Label = tempLabel;
                 }
                 else
                 {
-                    VSReadWrite.vsCalKitAccess.CalKitAccess.SOLXMicrostripKits[this.ConnectorId].Label = tempLabel;
+                    VSReadWrite.vsCalKitAccess.CalKitAccess.SOLXMicrostripKits[(VSConsts.SOLXMicrostripConnectorId)this.ConnectorId].Label = tempLabel;
                 }
 
                 this.updateThisForm();
@@ -368,7 +368,7 @@ namespace CalKitFileMakerControls
 
         public override void updateThisForm()
         {
-            if (LineType != VSEnum.LineType.MICROSTRIP)
+            if (LineType != VSEnum.LineType.Microstrip)
             {
                 this.SendSlidingLoadToMT();
                 
@@ -377,8 +377,8 @@ namespace CalKitFileMakerControls
             this.updateLoad1Model();
             
 
-            if (connectorId != VSConsts.SOLXConnectorId.COAX_T7_16 &&
-                connectorId != VSConsts.SOLXConnectorId.MALE_TT9_16_MM)
+            if (connectorId != VSConsts.SOLXConnectorId.CoaxW1Conn &&
+                connectorId != VSConsts.SOLXConnectorId.CoaxPoint8mmConn)
             {
                 this.updateLoad2Model();
             }
@@ -630,7 +630,7 @@ namespace CalKitFileMakerControls
         {
             bool bLabelDuplicated = false;
 
-            if (this.LineType == VSEnum.LineType.COAX || this.LineType == VSEnum.LineType.WG_Coax_Adaptor )
+            if (this.LineType == VSEnum.LineType.Coaxial || this.LineType == VSEnum.LineType.NonDispersive )
             {
                 CalkitConnectorList connector= new CalkitConnectorList();
                 

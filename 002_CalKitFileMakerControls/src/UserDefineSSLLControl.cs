@@ -2,7 +2,7 @@ using System;
 using System.Windows.Forms;
 using VSCalKitAppManager;
 using VSCalKitAppManager.Interfaces;
-using VSCalKitAppManager.VSCalKitAccess;
+using static VSCalKitAppManager.VSCalKitAccess;
 using CalKitFileMakerControls.Dialogs;
 using CalKitFileMakerControls.Forms;
 
@@ -141,7 +141,7 @@ namespace CalKitFileMakerControls
         {
             // For coax, the opposite sex's model is edited, as the two comments below state;
             // microstrip kits have a single model regardless of sex.
-            if (LineType == VSEnum.LineType.Coax || LineType == VSEnum.LineType.Coax_with_Center_Marker)
+            if (LineType == VSEnum.LineType.Coaxial || LineType == VSEnum.LineType.NonDispersive)
             {
                 // female uses male model
                 if (ConnectorSex == VSEnum.ConnectorSex.Female)
@@ -156,7 +156,7 @@ namespace CalKitFileMakerControls
             }
             else
             {
-                model = VSReadWrite.vsCalKitAccess.CalKitAccess.SSLTMicrostripKits[ConnectorId].Model;
+                model = VSReadWrite.vsCalKitAccess.CalKitAccess.SSLTMicrostripKits[(VSConsts.SSLTMicrostripConnectorId)ConnectorId].Model;
             }
         }
 
@@ -167,7 +167,7 @@ namespace CalKitFileMakerControls
         {
             // Only coax kits are restored; for microstrip this does nothing and the form is not
             // refreshed.
-            if (LineType == VSEnum.LineType.Coax || LineType == VSEnum.LineType.Coax_with_Center_Marker)
+            if (LineType == VSEnum.LineType.Coaxial || LineType == VSEnum.LineType.NonDispersive)
             {
                 VSReadWrite.vsCalKitAccess.CalKitAccess.SSLTCoaxKits[VSReadWrite.GetAppropriateConnectorId(ConnectorId)].RestoreFactoryCoef();
                 // Re-reads the restored coefficients into the text boxes so the display matches
@@ -234,7 +234,7 @@ namespace CalKitFileMakerControls
 
             // These two connector ids have no second broadband load, so its boxes are left
             // unfilled and later hidden; updateThisForm skips writing load 2 for the same ids.
-            if (!(connectorId == VSCalKitAppManager.VSConsts.SSLTConnectorId._SSLT40 || connectorId == VSCalKitAppManager.VSConsts.SSLTConnectorId._sslt65))
+            if (!(connectorId == VSCalKitAppManager.VSConsts.SSLTConnectorId.CoaxW1 || connectorId == VSCalKitAppManager.VSConsts.SSLTConnectorId.CoaxPoint8mmConn))
             {
                 load2ResistancePE.Text = Load2.Resistance.ToString();
                 load2ImpedancePE.Text = Load2.LineImped.ToString();
@@ -292,7 +292,7 @@ namespace CalKitFileMakerControls
             SetComponentSerialNofromMT();
             // Runs after SetSlidingLoadBreakPointFreq, so for these ids the break-point group is
             // hidden even on coax, overriding the visibility set there.
-            if (connectorId == VSCalKitAppManager.VSConsts.SSLTConnectorId._SSLT40 || connectorId == VSCalKitAppManager.VSConsts.SSLTConnectorId._sslt65)
+            if (connectorId == VSCalKitAppManager.VSConsts.SSLTConnectorId.CoaxW1 || connectorId == VSCalKitAppManager.VSConsts.SSLTConnectorId.CoaxPoint8mmConn)
             {
                 BBLoad2GroupBox.Visible = false;
                 breakPointFreqGrpBox.Visible = false;
@@ -354,13 +354,13 @@ namespace CalKitFileMakerControls
             // written, so the parent dialog result is not set to OK.
             if (!IsLabelDuplicated(tempLabel) && !IsLabelBlank(this.ConnectorLabelText))   // checks for duplicate and Blank label
             {
-                if (LineType == VSEnum.LineType.Coax || LineType == VSEnum.LineType.Coax_with_Center_Marker)
+                if (LineType == VSEnum.LineType.Coaxial || LineType == VSEnum.LineType.NonDispersive)
                 {
                     VSReadWrite.vsCalKitAccess.CalKitAccess.SSLTCoaxKits[VSReadWrite.GetAppropriateConnectorId(ConnectorId)].Label = tempLabel;
                 }
                 else
                 {
-                    VSReadWrite.vsCalKitAccess.CalKitAccess.SSLTMicrostripKits[ConnectorId].Label = tempLabel;
+                    VSReadWrite.vsCalKitAccess.CalKitAccess.SSLTMicrostripKits[(VSConsts.SSLTMicrostripConnectorId)ConnectorId].Label = tempLabel;
                 }
 
                 updateThisForm();
@@ -400,7 +400,7 @@ namespace CalKitFileMakerControls
                 SendSlidingLoadToMT();
             }
             updateLoad1Model();
-            if (!(connectorId == VSCalKitAppManager.VSConsts.SSLTConnectorId._SSLT40 || connectorId == VSCalKitAppManager.VSConsts.SSLTConnectorId._sslt65))
+            if (!(connectorId == VSCalKitAppManager.VSConsts.SSLTConnectorId.CoaxW1 || connectorId == VSCalKitAppManager.VSConsts.SSLTConnectorId.CoaxPoint8mmConn))
             {
                 updateLoad2Model();
             }
@@ -654,7 +654,7 @@ namespace CalKitFileMakerControls
         protected virtual bool IsLabelDuplicated(string label)
         {
             bool Flag = false;
-            if (LineType == VSEnum.LineType.Coax || LineType == VSEnum.LineType.Coax_with_Center_Marker)
+            if (LineType == VSEnum.LineType.Coaxial || LineType == VSEnum.LineType.NonDispersive)
             {
                 CalkitConnectorList connectorList = new CalkitConnectorList();
                 connectorList.LineType = LineType;

@@ -2,8 +2,8 @@ using System;
 using System.Windows.Forms;
 using VSCalKitAppManager;
 using VSCalKitAppManager.Interfaces;
-using VSCalKitAppManager.VSEnum;
-using VSCalKitAppManager.VSCalKitAccess;
+using static VSCalKitAppManager.VSEnum;
+using static VSCalKitAppManager.VSCalKitAccess;
 using CalKitFileMakerControls.Forms;
 using CalKitFileMakerControls.Dialogs;
 
@@ -50,15 +50,15 @@ namespace CalKitFileMakerControls
             // Coax and coax offset-short kits keep separate male and female models under the
             // mapped connector id. Microstrip kits hold a single model keyed by ConnectorId, so
             // ConnectorSex is ignored for them.
-            if      (this.LineType == VSEnum.LineType.COAX || this.LineType == VSEnum.LineType.COAXOFFSETSHORT)
+            if      (this.LineType == VSEnum.LineType.Coaxial || this.LineType == VSEnum.LineType.NonDispersive)
             {
-                if (ConnectorSex == VSEnum.ConnectorSex.MALE)
+                if (ConnectorSex == VSEnum.ConnectorSex.Male)
                     model = VSReadWrite.vsCalKitAccess.CalKitAccess.SSSTCoaxKits[VSReadWrite.GetAppropriateConnectorId(this.ConnectorId)].MaleModel;
                 else
                     model = VSReadWrite.vsCalKitAccess.CalKitAccess.SSSTCoaxKits[VSReadWrite.GetAppropriateConnectorId(this.ConnectorId)].FemaleModel;
             }
             else
-                model = VSReadWrite.vsCalKitAccess.CalKitAccess.SSSTMicrostripKits[this.ConnectorId].Model;
+                model = VSReadWrite.vsCalKitAccess.CalKitAccess.SSSTMicrostripKits[(VSConsts.SSSTMicrostripConnectorId)this.ConnectorId].Model;
         }
 
         /// <summary>
@@ -68,7 +68,7 @@ namespace CalKitFileMakerControls
         {
             // Microstrip kits have no factory coefficients to restore, so for them this method
             // does nothing.
-            if (this.LineType == VSEnum.LineType.COAX || this.LineType == VSEnum.LineType.COAXOFFSETSHORT)
+            if (this.LineType == VSEnum.LineType.Coaxial || this.LineType == VSEnum.LineType.NonDispersive)
             {
                 VSReadWrite.vsCalKitAccess.CalKitAccess.SSSTCoaxKits[VSReadWrite.GetAppropriateConnectorId(this.ConnectorId)].RestoreFactoryCoef();
                 // Reloading reads the model again, which discards any unsaved edits in the text
@@ -165,7 +165,7 @@ namespace CalKitFileMakerControls
             // changed female label and an unchanged label go straight to updateThisForm, and in
             // those paths the new label is not written to the kit here.
             if (oldLabel != tempLabel)
-                if (ConnectorSex == VSEnum.ConnectorSex.MALE)
+                if (ConnectorSex == VSEnum.ConnectorSex.Male)
                     validateLabel();
                 else
                     updateThisForm();
@@ -185,10 +185,10 @@ namespace CalKitFileMakerControls
             {
                 // Coax kits are indexed by the mapped connector id, while microstrip kits use
                 // ConnectorId directly, in the same way as getModel.
-                if (LineType == LineType.COAX || LineType == LineType.COAXOFFSETSHORT)                                                                        
+                if (LineType == LineType.Coaxial || LineType == LineType.NonDispersive)                                                                        
                     VSReadWrite.vsCalKitAccess.CalKitAccess.SSSTCoaxKits[VSReadWrite.GetAppropriateConnectorId(ConnectorId)].Label = tempLabel; 
                 else                                                                                             
-                    VSReadWrite.vsCalKitAccess.CalKitAccess.SSSTMicrostripKits[ConnectorId].Label = tempLabel;                                   
+                    VSReadWrite.vsCalKitAccess.CalKitAccess.SSSTMicrostripKits[(VSConsts.SSSTMicrostripConnectorId)ConnectorId].Label = tempLabel;                                   
                 updateThisForm();                                                                                
             } 
         }
@@ -317,7 +317,7 @@ namespace CalKitFileMakerControls
         {
             bool isLabelDuplicated = false;
 
-            if (LineType == LineType.COAX || LineType == LineType.COAXOFFSETSHORT)
+            if (LineType == LineType.Coaxial || LineType == LineType.NonDispersive)
             {
                 // Coax labels are checked against the cal kit connector list, and other line types
                 // against the instrument connector list. Both lists are filtered by line type and

@@ -1,10 +1,10 @@
 using System;
 using System.Windows.Forms;
 using VSCalKitAppManager;
-using VSCalKitAppManager.VSConsts;
-using VSCalKitAppManager.VSEnum;
+using static VSCalKitAppManager.VSConsts;
+using static VSCalKitAppManager.VSEnum;
 using VSCalKitAppManager.Interfaces;
-using VSCalKitAppManager.VSCalKitAccess;
+using static VSCalKitAppManager.VSCalKitAccess;
 using CalKitFileMakerControls.Forms;
 
 namespace CalKitFileMakerControls
@@ -195,7 +195,7 @@ namespace CalKitFileMakerControls
         protected virtual bool IsLabelDuplicated(string label)
         {
             bool duplicated = false;
-            if (this.LineType == LineType.Coaxial || this.LineType == LineType.UserDefine)
+            if (this.LineType == LineType.Coaxial || this.LineType == LineType.NonDispersive)
             {
                 CalkitConnectorList connectorList = new CalkitConnectorList();
                 connectorList.LineType = this.LineType;

@@ -2,10 +2,10 @@ using System;
 using System.Windows.Forms;
 using CalKitFileMakerControls.Forms;
 using VSCalKitAppManager;
-using VSCalKitAppManager.VSCalKitAccess;
-using VSCalKitAppManager.VSEnum;
-using VSCalKitAppManager.VSConsts;
-using VSCalKitAppManager.VSReadWrite;
+using static VSCalKitAppManager.VSCalKitAccess;
+using static VSCalKitAppManager.VSEnum;
+using static VSCalKitAppManager.VSConsts;
+using static VSCalKitAppManager.VSReadWrite;
 
 namespace CalKitFileMakerControls
 {
@@ -195,7 +195,7 @@ namespace CalKitFileMakerControls
             // Coax and triaxial lines are checked against a different connector list type than
             // waveguide and other transmission lines; both branches compare exact, case-sensitive
             // strings.
-            if (LineType == LineType.LINE_TYPE_COAX || LineType == LineType.LINE_TYPE_TRIAXIAL)
+            if (LineType == LineType.Coaxial || LineType == LineType.NonDispersive)
             {
                 CalkitConnectorList conn_list = new CalkitConnectorList();
                 conn_list.LineType = LineType;

@@ -3,10 +3,10 @@ using System.Windows.Forms;
 
 using VSCalKitAppManager;
 using VSCalKitAppManager.Interfaces;
-using VSCalKitAppManager.VSConsts;
-using VSCalKitAppManager.VSEnum;
-using VSCalKitAppManager.VSReadWrite;
-using VSCalKitAppManager.VSCalKitAccess;
+using static VSCalKitAppManager.VSConsts;
+using static VSCalKitAppManager.VSEnum;
+using static VSCalKitAppManager.VSReadWrite;
+using static VSCalKitAppManager.VSCalKitAccess;
 using CalKitFileMakerControls.Forms;
 
 namespace CalKitFileMakerControls
@@ -178,8 +178,8 @@ namespace CalKitFileMakerControls
 
             // Coax and manual line types check CalkitConnectorList, and the rest check
             // ConnectorList. Both use an exact, case-sensitive match.
-            if ((this.LineType == LineType.coax) ||
-                (this.LineType == LineType.manual))
+            if ((this.LineType == LineType.Coaxial) ||
+                (this.LineType == LineType.NonDispersive))
             {
                 CalkitConnectorList connList = new CalkitConnectorList();
                 connList.LineType = this.LineType;

@@ -2,8 +2,8 @@ namespace VSCalKitAppManager
 {
     using System;
     using System.Runtime.Serialization;
-    using VSCalKitAccess;
-    using VSEnum;
+    using static VSCalKitAppManager.VSCalKitAccess;
+    using static VSCalKitAppManager.VSEnum;
     using System.Windows.Forms;
 
     /// <summary>

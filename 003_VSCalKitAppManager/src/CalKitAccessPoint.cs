@@ -49,6 +49,24 @@ namespace VSCalKitAppManager
 
         
 
+        /// <summary>
+        /// Fills every kit collection with a new one holding its default kits, as the program
+        /// does when no saved kit data could be read.
+        /// </summary>
+        public void CreateDefaultKitCollections()
+        {
+            microstripKits = new MicrostripKitCollection();
+            solxMicrostripKits = new SOLXMicrostripRefModelKitCollection();
+            solxCoaxKits = new SOLXCoaxRefModelKitCollection();
+            solxWaveGuideKits = new SOLXWaveGuideKitCollection();
+            ssstMicrostripKits = new SSSTMicrostripRefModelKitCollection();
+            ssstCoaxKits = new SSSTCoaxRefModelKitCollection();
+            ssltMicrostripKits = new SSLTMicrostripRefModelKitCollection();
+            ssltCoaxKits = new SSLTCoaxRefModelKitCollection();
+            ssltWaveguideKits = new SSLTWaveGuideKitCollection();
+            ssstWaveguideKits = new SSSTWaveGuideKitCollection();
+        }
+
         #region Serilization
         /// <summary>
         /// Deserialization constructor. The key strings must match those written in GetObjectData

@@ -3,7 +3,7 @@ namespace VSCalKitAppManager
     using System;
     using System.Runtime.Serialization;
     using System.Windows.Forms;
-    using VSCalKitAccess;
+    using static VSCalKitAppManager.VSCalKitAccess;
 
     /// <summary>
     /// Cal Kit class containing information specific to the microstrip DUT fixture

@@ -3,9 +3,9 @@ namespace VSCalKitAppManager
     using System;
     using System.Runtime.Serialization;
     using System.Windows.Forms;
-    using VSCalKitAccess;
+    using static VSCalKitAppManager.VSCalKitAccess;
     using VSCalParams;
-    using VSEnum;
+    using static VSCalKitAppManager.VSEnum;
 
     /// <summary>
     /// Class containing information specific to Point8mm connector DUT fixture

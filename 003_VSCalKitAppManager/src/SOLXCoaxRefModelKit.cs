@@ -3,9 +3,9 @@ namespace VSCalKitAppManager
     using System;
     using System.Runtime.Serialization;
     using System.Windows.Forms;
-    using VSCalKitAccess;
+    using static VSCalKitAppManager.VSCalKitAccess;
     using VSCalParams;
-    using VSEnum;
+    using static VSCalKitAppManager.VSEnum;
 
     /// <summary>
     /// Cal Kit class containing information specific to SOLX coaxial based connectors

@@ -4,7 +4,7 @@ namespace VSCalKitAppManager
     using System.Collections.Generic;
     using System.Windows.Forms;
     using System.Runtime.Serialization;
-    using VSCalKitAccess;
+    using static VSCalKitAppManager.VSCalKitAccess;
 
     /// <summary>
     /// 	Class used to create and manage Coax SOLX kits

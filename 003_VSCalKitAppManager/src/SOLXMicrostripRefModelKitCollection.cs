@@ -4,8 +4,8 @@ namespace VSCalKitAppManager
     using System.Collections.Generic;
     using System.Runtime.Serialization;
     using System.Windows.Forms;
-    using VSCalKitAccess;
-    using VSEnum;
+    using static VSCalKitAppManager.VSCalKitAccess;
+    using static VSCalKitAppManager.VSEnum;
 
     /// <summary>
     /// 	Class used to create and manage Microstrip SOLX kits

@@ -2,9 +2,9 @@ using System;
 using System.Windows.Forms;
 using System.Runtime.Serialization;
 using VSCalParams;
-using VSCalKitAccess;
-using VSEnum;
-using VSConsts;
+using static VSCalKitAppManager.VSCalKitAccess;
+using static VSCalKitAppManager.VSEnum;
+using static VSCalKitAppManager.VSConsts;
 
 namespace VSCalKitAppManager
 {

@@ -2,8 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Runtime.Serialization;
-using VSCalKitAccess;
-using VSConsts;
+using static VSCalKitAppManager.VSCalKitAccess;
+using static VSCalKitAppManager.VSConsts;
 
 namespace VSCalKitAppManager
 {

@@ -2,7 +2,7 @@ using System;
 using System.Runtime.Serialization;
 using System.Windows.Forms;
 
-using VSEnum;
+using static VSCalKitAppManager.VSEnum;
 
 namespace VSCalKitAppManager
 {

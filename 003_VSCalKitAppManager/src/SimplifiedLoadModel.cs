@@ -1,6 +1,6 @@
 using System;
 using System.Runtime.Serialization;
-using VSEnum;
+using static VSCalKitAppManager.VSEnum;
 using System.Windows.Forms;
 
 namespace VSCalKitAppManager

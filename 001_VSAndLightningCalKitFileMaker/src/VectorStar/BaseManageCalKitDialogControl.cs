@@ -1,4 +1,4 @@
-using VSCalKitAppManager.VSEnum;
+using static VSCalKitAppManager.VSEnum;
 using VSCalKitAppManager;
 using VSCalKitAppManager.Interfaces;
 namespace VSAndLightningCalKitFileMaker.VectorStar
@@ -12,12 +12,12 @@ namespace VSAndLightningCalKitFileMaker.VectorStar
 		/// The selected method is static, so every dialog derived from this class reads and writes
 		/// the same value; a choice made in one dialog is seen by the next.
 		/// </summary>
-		private static CalMethod calMethod = VSCalKitAppManager.VSEnum.CalMethod.Standard;
+		private static CalMethod calMethod = VSCalKitAppManager.VSEnum.CalMethod.SOLT;
 		/// <summary>
 		/// Shared across all instances for the same reason as the calibration method; defaults to
 		/// waveguide/coax until a dialog sets it.
 		/// </summary>
-		private static LineType lineType = VSCalKitAppManager.VSEnum.LineType.WaveguideCoax;
+		private static LineType lineType = VSCalKitAppManager.VSEnum.LineType.Coaxial;
 		/// <summary>
 		/// Required designer variable.
 		/// </summary>
@@ -33,13 +33,13 @@ namespace VSAndLightningCalKitFileMaker.VectorStar
 			// Defaults applied after the designer setup, so a derived dialog that reads these
 			// properties before the user chooses anything sees a 3.5 mm female SOLX kit and a WR15
 			// SOLX/SSST waveguide kit.
-			SOLXId    = VSCalKitAppManager.VSConsts.SOLXConnectorId.CoaxialAuto3_5mmFemale;
-			SSLTId    = VSCalKitAppManager.VSConsts.SSLTConnectorId.Unknown;
-			SSSTId    = VSCalKitAppManager.VSConsts.SSSTConnectorId.Unknown;
+			SOLXId    = VSCalKitAppManager.VSConsts.SOLXConnectorId.CoaxGPCThreePointFive;
+			SSLTId    = VSCalKitAppManager.VSConsts.SSLTConnectorId.CoaxW1;
+			SSSTId    = VSCalKitAppManager.VSConsts.SSSTConnectorId.CoaxW1;
 			
 			SOLXWaveguideId = VSCalKitAppManager.VSConsts.SOLXWaveGuideKitId.WR15;
-			SSLTWaveguideId = VSCalKitAppManager.VSConsts.SSLTWaveGuideKitId.Unknown;
-			SSSTWaveguideId = VSCalKitAppManager.VSConsts.SSSTWaveGuideKitId.WR15; 
+			SSLTWaveguideId = VSCalKitAppManager.VSConsts.SSLTWaveGuideKitId.WR10;
+			SSSTWaveguideId = VSCalKitAppManager.VSConsts.SSSTWaveGuideKitId.UserDefine1; 
 
 			// Female is the default sex; derived dialogs are expected to overwrite it when the
 			// user picks a connector.

@@ -1,7 +1,5 @@
 using System;
 using System.Windows.Forms;
-using VSAndLightningCalKitFileMaker.Vector.Create;
-using VSAndLightningCalKitFileMaker.Lightning.Create;
 
 namespace VSAndLightningCalKitFileMaker.Lightning.Edit
 {

@@ -3,7 +3,7 @@ using System.Windows.Forms;
 
 namespace VSAndLightningCalKitFileMaker.Lightning.Edit
 {
-    public partial class LightEditWave : VSAndLightningCalKitFileMaker.Lightning.Edit.BaseSaveCalKitDlg
+    public partial class LightEditWave : VSAndLightningCalKitFileMaker.Lightning.BaseSaveCalKitDlg
     {
         private CalKitFileMaker calKitForm;
         private LightCreateCalKit createKitForm;

@@ -6,10 +6,9 @@ using System.Windows.Forms;
 using VSCalKitAppManager;
 using System.IO;
 using CalKitFileMakerControls;
-using VSCalKitAppManager.VSEnum;
-using VSCalKitAppManager.VSConsts;
-using VSCalKitAppManager.VSReadWrite;
-using VSCalKitAppManager.VSReadWrite.vsCalKitAccess;
+using static VSCalKitAppManager.VSEnum;
+using static VSCalKitAppManager.VSConsts;
+using static VSCalKitAppManager.VSReadWrite;
 
 namespace VSAndLightningCalKitFileMaker.VectorStar.Edit
 {
@@ -408,13 +407,13 @@ namespace VSAndLightningCalKitFileMaker.VectorStar.Edit
 
             switch (LineType)
             {
-                case LineType.COAX:
-                case LineType.FIXTURE:
+                case LineType.Coaxial:
+                case LineType.NonDispersive:
                     microstripKitLabel.Visible = false;
                     microstripKitSel.Visible = false;
                     microstripInfoButton.Visible = false;
                     break;
-                case LineType.WAVEGUIDE:
+                case LineType.Waveguide:
                     // Waveguide is the only line type that asks for the restricted method list,
                     // and the method is remapped below when the old one is not offered there.
                     isUpdateCal = true;
@@ -422,7 +421,7 @@ namespace VSAndLightningCalKitFileMaker.VectorStar.Edit
                     microstripKitSel.Visible = false;
                     microstripInfoButton.Visible = false;
                     break;
-                case LineType.MICROSTRIP:
+                case LineType.Microstrip:
                     microstripKitLabel.Visible = true;
                     microstripKitSel.Visible = true;
                     microstripInfoButton.Visible = true;
@@ -437,7 +436,7 @@ namespace VSAndLightningCalKitFileMaker.VectorStar.Edit
             {
                 // SOLT and SOLS are replaced by SSLT for waveguide; any other previous method is
                 // kept as it was.
-                if (calmethod == CalMethod.SOLT || calmethod == CalMethod.SOLS)
+                if (calmethod == CalMethod.SOLT || calmethod == CalMethod.SOLR)
                 {
                     calmethodComboBox.SelectedItem = lineTCalM.EncodeCalMethod(CalMethod.SSLT);
                 }
@@ -470,15 +469,15 @@ namespace VSAndLightningCalKitFileMaker.VectorStar.Edit
             EnableDisableSave(true);
             switch (LineType)
             {
-                case LineType.COAX:
-                case LineType.FIXTURE:
+                case LineType.Coaxial:
+                case LineType.NonDispersive:
                     {
                         switch (CalMethod)
                         {
                             // SOLT and SOLS share one connector set, so both decode through the
                             // SOLX table.
                             case CalMethod.SOLT:
-                            case CalMethod.SOLS:
+                            case CalMethod.SOLR:
                                 // The combo index is converted to the method's own connector id,
                                 // then mapped to the common ConnectorId used when writing the
                                 // file.
@@ -496,7 +495,7 @@ namespace VSAndLightningCalKitFileMaker.VectorStar.Edit
                         }
                         break;
                     }
-                case LineType.MICROSTRIP:
+                case LineType.Microstrip:
                     {
                         // Microstrip kits cannot be saved from this dialog; ConnetorId is not
                         // updated for them, so saving would write the previously selected
@@ -505,7 +504,7 @@ namespace VSAndLightningCalKitFileMaker.VectorStar.Edit
                         switch (CalMethod)
                         {
                             case CalMethod.SOLT:
-                            case CalMethod.SOLS:
+                            case CalMethod.SOLR:
                                 SOLXId = ConnectorList.DecodeMicrostripSOLX(selectCalKitComboBox.SelectedIndex);
                                 break;
                             case CalMethod.SSLT:
@@ -517,12 +516,12 @@ namespace VSAndLightningCalKitFileMaker.VectorStar.Edit
                         }
                         break;
                     }
-                case LineType.WAVEGUIDE:
+                case LineType.Waveguide:
                     {
                         switch (CalMethod)
                         {
                             case CalMethod.SOLT:
-                            case CalMethod.SOLS:
+                            case CalMethod.SOLR:
                                 SOLXWaveguideId = ConnectorList.DecodeWaveguideSOLX(selectCalKitComboBox.SelectedIndex);
                                 // Waveguide SOLT and SOLS kits also disable saving and leave
                                 // ConnetorId unchanged, like microstrip.
@@ -545,9 +544,9 @@ namespace VSAndLightningCalKitFileMaker.VectorStar.Edit
             // kits whose connector is the 7 mm ISO or the N 75-ohm type. ConnetorId keeps its last
             // value between selections, so a microstrip or waveguide selection is excluded by line
             // type rather than by connector.
-            if (LineType != LineType.MICROSTRIP && LineType != LineType.WAVEGUIDE &&
-               ( ConnetorId == ConnectorId.ANT_7_ISO |
-               ConnetorId == ConnectorId.ANT_N_75_OHM))
+            if (LineType != LineType.Microstrip && LineType != LineType.Waveguide &&
+               ( ConnetorId == ConnectorId.W1Conn |
+               ConnetorId == ConnectorId.Point8mmConn))
                 noteLabel.Visible = true;
             else
                 noteLabel.Visible = false;
@@ -592,7 +591,7 @@ namespace VSAndLightningCalKitFileMaker.VectorStar.Edit
             {
                 // Every save goes through the shared reader/writer from CalKitAccess, so the
                 // connector string read back is held there between calls.
-                return CalKitAccess.CalKitFileReaderWriter;
+                return vsCalKitAccess.CalKitAccess.CalKitFileReaderWriter;
             }
         }
 
@@ -653,99 +652,99 @@ namespace VSAndLightningCalKitFileMaker.VectorStar.Edit
         {
         switch (SOLXId)
             {
-            case SOLXConnectorId.SOLX3_5FF:
-                return ConnectorId.ANT_3_5FF;
-            case SOLXConnectorId.SOLX3_5mm:
-                return ConnectorId.ANT_3_5mm;
-            case SOLXConnectorId.SOLX7_16FF:
-                return ConnectorId.ANT_7_16DIN;
-            case SOLXConnectorId.SOLX7_16M:
-                return ConnectorId.ANT_7_16FF;
-            case SOLXConnectorId.SOLXNMALE:
-                return ConnectorId.ANT_N_MALE;
-            case SOLXConnectorId.SOLXNFEMALE:
-                return ConnectorId.ANT_N_FEMALE;
-            case SOLXConnectorId.SOLX2_92mm:
-                return ConnectorId.ANT_2_92mm;
-            case SOLXConnectorId.SOLX2_4mm:
-                return ConnectorId.ANT_2_4mm;
-            case SOLXConnectorId.SOLX12_2mm:
-                return ConnectorId.ANT_12_2mm_COMPACT;
-            case SOLXConnectorId.SOLX12_7mm:
-                return ConnectorId.ANT_12_7mm_OVERLAP;
-            case SOLXConnectorId.SOLX2_4mmF:
-                return ConnectorId.ANT_2_4F;
-            case SOLXConnectorId.SOLXNMR36:
-                return ConnectorId.ANT_N_75_OHM;
-            case SOLXConnectorId.SOLX7_ISO:
-                return ConnectorId.ANT_7_ISO;
+            case SOLXConnectorId.CoaxGPCThreePointFive:
+                return ConnectorId.GPCThreePointFive;
+            case SOLXConnectorId.CoaxSMA:
+                return ConnectorId.SMA;
+            case SOLXConnectorId.CoaxSevenSixteen:
+                return ConnectorId.SevenSixteen;
+            case SOLXConnectorId.CoaxGPC7:
+                return ConnectorId.GPC7;
+            case SOLXConnectorId.CoaxNConn:
+                return ConnectorId.NConn;
+            case SOLXConnectorId.CoaxNType75:
+                return ConnectorId.NType75;
+            case SOLXConnectorId.CoaxKConn:
+                return ConnectorId.KConn;
+            case SOLXConnectorId.CoaxStartV1Kit:
+                return ConnectorId.TwoPointFour;
+            case SOLXConnectorId.CoaxTNC:
+                return ConnectorId.TNC;
+            case SOLXConnectorId.CoaxVConn:
+                return ConnectorId.VConn;
+            case SOLXConnectorId.CoaxTwoPointFourV:
+                return ConnectorId.TwoPointFourV;
+            case SOLXConnectorId.CoaxPoint8mmConn:
+                return ConnectorId.Point8mmConn;
+            case SOLXConnectorId.CoaxW1Conn:
+                return ConnectorId.W1Conn;
                 //below the are user defined connectors.
-            case SOLXConnectorId.USERDEFINED:
-                return ConnectorId.USER_DEFINED1;
-            case SOLXConnectorId.USERDEFINED2:
-                return ConnectorId.USER_DEFINED2;
-            case SOLXConnectorId.USERDEFINED3:
-                return ConnectorId.USER_DEFINED3;
-            case SOLXConnectorId.USERDEFINED4:
-                return ConnectorId.USER_DEFINED4;
-            case SOLXConnectorId.USERDEFINED5:
-                return ConnectorId.USER_DEFINED5;
-            case SOLXConnectorId.USERDEFINED6:
-                return ConnectorId.USER_DEFINED6;
-            case SOLXConnectorId.USERDEFINED7:
-                return ConnectorId.USER_DEFINED7;
-            case SOLXConnectorId.USERDEFINED8:
-                return ConnectorId.USER_DEFINED8;
-            case SOLXConnectorId.USERDEFINED9:
-                return ConnectorId.USER_DEFINED9;
-            case SOLXConnectorId.USERDEFINED10:
-                return ConnectorId.USER_DEFINED10;
-            case SOLXConnectorId.USERDEFINED11:
-                return ConnectorId.USER_DEFINED11;
-            case SOLXConnectorId.USERDEFINED12:
-                return ConnectorId.USER_DEFINED12;
-            case SOLXConnectorId.USERDEFINED13:
-                return ConnectorId.USER_DEFINED13;
-            case SOLXConnectorId.USERDEFINED14:
-                return ConnectorId.USER_DEFINED14;
-            case SOLXConnectorId.USERDEFINED15:
-                return ConnectorId.USER_DEFINED15;
-            case SOLXConnectorId.USERDEFINED16:
-                return ConnectorId.USER_DEFINED16;
-            case SOLXConnectorId.USERDEFINED17:
-                return ConnectorId.USER_DEFINED17;
-            case SOLXConnectorId.USERDEFINED18:
-                return ConnectorId.USER_DEFINED18;
-            case SOLXConnectorId.USERDEFINED19:
-                return ConnectorId.USER_DEFINED19;
-            case SOLXConnectorId.USERDEFINED20:
-                return ConnectorId.USER_DEFINED20;
-            case SOLXConnectorId.USERDEFINED21:
-                return ConnectorId.USER_DEFINED21;
-            case SOLXConnectorId.USERDEFINED22:
-                return ConnectorId.USER_DEFINED22;
-            case SOLXConnectorId.USERDEFINED23:
-                return ConnectorId.USER_DEFINED23;
-            case SOLXConnectorId.USERDEFINED24:
-                return ConnectorId.USER_DEFINED24;
-            case SOLXConnectorId.USERDEFINED25:
-                return ConnectorId.USER_DEFINED25;
-            case SOLXConnectorId.USERDEFINED26:
-                return ConnectorId.USER_DEFINED26;
-            case SOLXConnectorId.USERDEFINED27:
-                return ConnectorId.USER_DEFINED27;
-            case SOLXConnectorId.USERDEFINED28:
-                return ConnectorId.USER_DEFINED28;
-            case SOLXConnectorId.USERDEFINED29:
-                return ConnectorId.USER_DEFINED29;
-            case SOLXConnectorId.USERDEFINED30:
-                return ConnectorId.USER_DEFINED30;
-            case SOLXConnectorId.USERDEFINED31:
-                return ConnectorId.USER_DEFINED31;
-            case SOLXConnectorId.USERDEFINED32:
-                return ConnectorId.USER_DEFINED32;
+            case SOLXConnectorId.CoaxStartV1UserDefined:
+                return ConnectorId.UserDefined1;
+            case SOLXConnectorId.CoaxUserDefined2:
+                return ConnectorId.UserDefined2;
+            case SOLXConnectorId.CoaxUserDefined3:
+                return ConnectorId.UserDefined3;
+            case SOLXConnectorId.CoaxUserDefined4:
+                return ConnectorId.UserDefined4;
+            case SOLXConnectorId.CoaxUserDefined5:
+                return ConnectorId.UserDefined5;
+            case SOLXConnectorId.CoaxUserDefined6:
+                return ConnectorId.UserDefined6;
+            case SOLXConnectorId.CoaxUserDefined7:
+                return ConnectorId.UserDefined7;
+            case SOLXConnectorId.CoaxUserDefined8:
+                return ConnectorId.UserDefined8;
+            case SOLXConnectorId.CoaxStartV2Kit:
+                return ConnectorId.StartV2Kit;
+            case SOLXConnectorId.CoaxUserDefined10:
+                return ConnectorId.UserDefined10;
+            case SOLXConnectorId.CoaxUserDefined11:
+                return ConnectorId.UserDefined11;
+            case SOLXConnectorId.CoaxUserDefined12:
+                return ConnectorId.UserDefined12;
+            case SOLXConnectorId.CoaxUserDefined13:
+                return ConnectorId.UserDefined13;
+            case SOLXConnectorId.CoaxUserDefined14:
+                return ConnectorId.UserDefined14;
+            case SOLXConnectorId.CoaxUserDefined15:
+                return ConnectorId.UserDefined15;
+            case SOLXConnectorId.CoaxUserDefined16:
+                return ConnectorId.UserDefined16;
+            case SOLXConnectorId.CoaxUserDefined17:
+                return ConnectorId.UserDefined17;
+            case SOLXConnectorId.CoaxUserDefined18:
+                return ConnectorId.UserDefined18;
+            case SOLXConnectorId.CoaxUserDefined19:
+                return ConnectorId.UserDefined19;
+            case SOLXConnectorId.CoaxUserDefined20:
+                return ConnectorId.UserDefined20;
+            case SOLXConnectorId.CoaxUserDefined21:
+                return ConnectorId.UserDefined21;
+            case SOLXConnectorId.CoaxUserDefined22:
+                return ConnectorId.UserDefined22;
+            case SOLXConnectorId.CoaxUserDefined23:
+                return ConnectorId.UserDefined23;
+            case SOLXConnectorId.CoaxUserDefined24:
+                return ConnectorId.UserDefined24;
+            case SOLXConnectorId.CoaxUserDefined25:
+                return ConnectorId.UserDefined25;
+            case SOLXConnectorId.CoaxUserDefined26:
+                return ConnectorId.UserDefined26;
+            case SOLXConnectorId.CoaxUserDefined27:
+                return ConnectorId.UserDefined27;
+            case SOLXConnectorId.CoaxUserDefined28:
+                return ConnectorId.UserDefined28;
+            case SOLXConnectorId.CoaxUserDefined29:
+                return ConnectorId.UserDefined29;
+            case SOLXConnectorId.CoaxUserDefined30:
+                return ConnectorId.UserDefined30;
+            case SOLXConnectorId.CoaxUserDefined31:
+                return ConnectorId.UserDefined31;
+            case SOLXConnectorId.CoaxUserDefined32:
+                return ConnectorId.UserDefined32;
             default:
-                return ConnectorId.ANT_3_5FF;
+                return ConnectorId.GPCThreePointFive;
             }
         }
 
@@ -757,77 +756,77 @@ namespace VSAndLightningCalKitFileMaker.VectorStar.Edit
         {
             switch (SSLTId)
             {
-                case SSLTConnectorId.SSLT7_ISO:
-                    return ConnectorId.ANT_7_ISO;
-                case SSLTConnectorId.SSLTNMR36:
-                    return ConnectorId.ANT_N_75_OHM;
+                case SSLTConnectorId.CoaxW1:
+                    return ConnectorId.W1Conn;
+                case SSLTConnectorId.CoaxPoint8mmConn:
+                    return ConnectorId.Point8mmConn;
                     //below the are user defined connectors.
-                case SSLTConnectorId.SSLSUserDefined:
-                    return ConnectorId.USER_DEFINED1;
-                case SSLTConnectorId.SSLSUserDefined2:
-                    return ConnectorId.USER_DEFINED2;
-                case SSLTConnectorId.SSLSUserDefined3:
-                    return ConnectorId.USER_DEFINED3;
-                case SSLTConnectorId.SSLSUserDefined4:
-                    return ConnectorId.USER_DEFINED4;
-                case SSLTConnectorId.SSLSUserDefined5:
-                    return ConnectorId.USER_DEFINED5;
-                case SSLTConnectorId.SSLSUserDefined6:
-                    return ConnectorId.USER_DEFINED6;
-                case SSLTConnectorId.SSLSUserDefined7:
-                    return ConnectorId.USER_DEFINED7;
-                case SSLTConnectorId.SSLSUserDefined8:
-                    return ConnectorId.USER_DEFINED8;
-                case SSLTConnectorId.SSLSUserDefined9:
-                    return ConnectorId.USER_DEFINED9;
-                case SSLTConnectorId.SSLSUserDefined10:
-                    return ConnectorId.USER_DEFINED10;
-                case SSLTConnectorId.SSLSUserDefined11:
-                    return ConnectorId.USER_DEFINED11;
-                case SSLTConnectorId.SSLSUserDefined12:
-                    return ConnectorId.USER_DEFINED12;
-                case SSLTConnectorId.SSLSUserDefined13:
-                    return ConnectorId.USER_DEFINED13;
-                case SSLTConnectorId.SSLSUserDefined14:
-                    return ConnectorId.USER_DEFINED14;
-                case SSLTConnectorId.SSLSUserDefined15:
-                    return ConnectorId.USER_DEFINED15;
-                case SSLTConnectorId.SSLSUserDefined16:
-                    return ConnectorId.USER_DEFINED16;
-                case SSLTConnectorId.SSLSUserDefined17:
-                    return ConnectorId.USER_DEFINED17;
-                case SSLTConnectorId.SSLSUserDefined18:
-                    return ConnectorId.USER_DEFINED18;
-                case SSLTConnectorId.SSLSUserDefined19:
-                    return ConnectorId.USER_DEFINED19;
-                case SSLTConnectorId.SSLSUserDefined20:
-                    return ConnectorId.USER_DEFINED20;
-                case SSLTConnectorId.SSLSUserDefined21:
-                    return ConnectorId.USER_DEFINED21;
-                case SSLTConnectorId.SSLSUserDefined22:
-                    return ConnectorId.USER_DEFINED22;
-                case SSLTConnectorId.SSLSUserDefined23:
-                    return ConnectorId.USER_DEFINED23;
-                case SSLTConnectorId.SSLSUserDefined24:
-                    return ConnectorId.USER_DEFINED24;
-                case SSLTConnectorId.SSLSUserDefined25:
-                    return ConnectorId.USER_DEFINED25;
-                case SSLTConnectorId.SSLSUserDefined26:
-                    return ConnectorId.USER_DEFINED26;
-                case SSLTConnectorId.SSLSUserDefined27:
-                    return ConnectorId.USER_DEFINED27;
-                case SSLTConnectorId.SSLSUserDefined28:
-                    return ConnectorId.USER_DEFINED28;
-                case SSLTConnectorId.SSLSUserDefined29:
-                    return ConnectorId.USER_DEFINED29;
-                case SSLTConnectorId.SSLSUserDefined30:
-                    return ConnectorId.USER_DEFINED30;
-                case SSLTConnectorId.SSLSUserDefined31:
-                    return ConnectorId.USER_DEFINED31;
-                case SSLTConnectorId.SSLSUserDefined32:
-                    return ConnectorId.USER_DEFINED32;
+                case SSLTConnectorId.CoaxStartV1UserDefined:
+                    return ConnectorId.UserDefined1;
+                case SSLTConnectorId.CoaxUserDefined2:
+                    return ConnectorId.UserDefined2;
+                case SSLTConnectorId.CoaxUserDefined3:
+                    return ConnectorId.UserDefined3;
+                case SSLTConnectorId.CoaxUserDefined4:
+                    return ConnectorId.UserDefined4;
+                case SSLTConnectorId.CoaxUserDefined5:
+                    return ConnectorId.UserDefined5;
+                case SSLTConnectorId.CoaxUserDefined6:
+                    return ConnectorId.UserDefined6;
+                case SSLTConnectorId.CoaxUserDefined7:
+                    return ConnectorId.UserDefined7;
+                case SSLTConnectorId.CoaxUserDefined8:
+                    return ConnectorId.UserDefined8;
+                case SSLTConnectorId.CoaxStartV2Kit:
+                    return ConnectorId.StartV2Kit;
+                case SSLTConnectorId.CoaxUserDefined10:
+                    return ConnectorId.UserDefined10;
+                case SSLTConnectorId.CoaxUserDefined11:
+                    return ConnectorId.UserDefined11;
+                case SSLTConnectorId.CoaxUserDefined12:
+                    return ConnectorId.UserDefined12;
+                case SSLTConnectorId.CoaxUserDefined13:
+                    return ConnectorId.UserDefined13;
+                case SSLTConnectorId.CoaxUserDefined14:
+                    return ConnectorId.UserDefined14;
+                case SSLTConnectorId.CoaxUserDefined15:
+                    return ConnectorId.UserDefined15;
+                case SSLTConnectorId.CoaxUserDefined16:
+                    return ConnectorId.UserDefined16;
+                case SSLTConnectorId.CoaxUserDefined17:
+                    return ConnectorId.UserDefined17;
+                case SSLTConnectorId.CoaxUserDefined18:
+                    return ConnectorId.UserDefined18;
+                case SSLTConnectorId.CoaxUserDefined19:
+                    return ConnectorId.UserDefined19;
+                case SSLTConnectorId.CoaxUserDefined20:
+                    return ConnectorId.UserDefined20;
+                case SSLTConnectorId.CoaxUserDefined21:
+                    return ConnectorId.UserDefined21;
+                case SSLTConnectorId.CoaxUserDefined22:
+                    return ConnectorId.UserDefined22;
+                case SSLTConnectorId.CoaxUserDefined23:
+                    return ConnectorId.UserDefined23;
+                case SSLTConnectorId.CoaxUserDefined24:
+                    return ConnectorId.UserDefined24;
+                case SSLTConnectorId.CoaxUserDefined25:
+                    return ConnectorId.UserDefined25;
+                case SSLTConnectorId.CoaxUserDefined26:
+                    return ConnectorId.UserDefined26;
+                case SSLTConnectorId.CoaxUserDefined27:
+                    return ConnectorId.UserDefined27;
+                case SSLTConnectorId.CoaxUserDefined28:
+                    return ConnectorId.UserDefined28;
+                case SSLTConnectorId.CoaxUserDefined29:
+                    return ConnectorId.UserDefined29;
+                case SSLTConnectorId.CoaxUserDefined30:
+                    return ConnectorId.UserDefined30;
+                case SSLTConnectorId.CoaxUserDefined31:
+                    return ConnectorId.UserDefined31;
+                case SSLTConnectorId.CoaxUserDefined32:
+                    return ConnectorId.UserDefined32;
                 default:
-                    return ConnectorId.ANT_7_ISO;
+                    return ConnectorId.W1Conn;
             }
         }
 
@@ -839,77 +838,77 @@ namespace VSAndLightningCalKitFileMaker.VectorStar.Edit
         {
             switch (SSSTId)
             {
-                case SSSTConnectorId.SSST7_ISO:
-                    return ConnectorId.ANT_7_ISO;
-                case SSSTConnectorId.SSSTN75:
-                    return ConnectorId.ANT_N_75_OHM;
+                case SSSTConnectorId.CoaxW1:
+                    return ConnectorId.W1Conn;
+                case SSSTConnectorId.CoaxPoint8mmConn:
+                    return ConnectorId.Point8mmConn;
                 //below the are user defined connectors.
-                case SSSTConnectorId.SSSTUSERDEFINED:
-                    return ConnectorId.USER_DEFINED1;
-                case SSSTConnectorId.SSSTUSERDEFINED2:
-                    return ConnectorId.USER_DEFINED2;
-                case SSSTConnectorId.SSSTUSERDEFINED3:
-                    return ConnectorId.USER_DEFINED3;
-                case SSSTConnectorId.SSSTUSERDEFINED4:
-                    return ConnectorId.USER_DEFINED4;
-                case SSSTConnectorId.SSSTUSERDEFINED5:
-                    return ConnectorId.USER_DEFINED5;
-                case SSSTConnectorId.SSSTUSERDEFINED6:
-                    return ConnectorId.USER_DEFINED6;
-                case SSSTConnectorId.SSSTUSERDEFINED7:
-                    return ConnectorId.USER_DEFINED7;
-                case SSSTConnectorId.SSSTUSERDEFINED8:
-                    return ConnectorId.USER_DEFINED8;
-                case SSSTConnectorId.SSSTUSERDEFINED9:
-                    return ConnectorId.USER_DEFINED9;
-                case SSSTConnectorId.SSSTUSERDEFINED10:
-                    return ConnectorId.USER_DEFINED10;
-                case SSSTConnectorId.SSSTUSERDEFINED11:
-                    return ConnectorId.USER_DEFINED11;
-                case SSSTConnectorId.SSSTUSERDEFINED12:
-                    return ConnectorId.USER_DEFINED12;
-                case SSSTConnectorId.SSSTUSERDEFINED13:
-                    return ConnectorId.USER_DEFINED13;
-                case SSSTConnectorId.SSSTUSERDEFINED14:
-                    return ConnectorId.USER_DEFINED14;
-                case SSSTConnectorId.SSSTUSERDEFINED15:
-                    return ConnectorId.USER_DEFINED15;
-                case SSSTConnectorId.SSSTUSERDEFINED16:
-                    return ConnectorId.USER_DEFINED16;
-                case SSSTConnectorId.SSSTUSERDEFINED17:
-                    return ConnectorId.USER_DEFINED17;
-                case SSSTConnectorId.SSSTUSERDEFINED18:
-                    return ConnectorId.USER_DEFINED18;
-                case SSSTConnectorId.SSSTUSERDEFINED19:
-                    return ConnectorId.USER_DEFINED19;
-                case SSSTConnectorId.SSSTUSERDEFINED20:
-                    return ConnectorId.USER_DEFINED20;
-                case SSSTConnectorId.SSSTUSERDEFINED21:
-                    return ConnectorId.USER_DEFINED21;
-                case SSSTConnectorId.SSSTUSERDEFINED22:
-                    return ConnectorId.USER_DEFINED22;
-                case SSSTConnectorId.SSSTUSERDEFINED23:
-                    return ConnectorId.USER_DEFINED23;
-                case SSSTConnectorId.SSSTUSERDEFINED24:
-                    return ConnectorId.USER_DEFINED24;
-                case SSSTConnectorId.SSSTUSERDEFINED25:
-                    return ConnectorId.USER_DEFINED25;
-                case SSSTConnectorId.SSSTUSERDEFINED26:
-                    return ConnectorId.USER_DEFINED26;
-                case SSSTConnectorId.SSSTUSERDEFINED27:
-                    return ConnectorId.USER_DEFINED27;
-                case SSSTConnectorId.SSSTUSERDEFINED28:
-                    return ConnectorId.USER_DEFINED28;
-                case SSSTConnectorId.SSSTUSERDEFINED29:
-                    return ConnectorId.USER_DEFINED29;
-                case SSSTConnectorId.SSSTUSERDEFINED30:
-                    return ConnectorId.USER_DEFINED30;
-                case SSSTConnectorId.SSSTUSERDEFINED31:
-                    return ConnectorId.USER_DEFINED31;
-                case SSSTConnectorId.SSSTUSERDEFINED32:
-                    return ConnectorId.USER_DEFINED32;
+                case SSSTConnectorId.CoaxStartV1UserDefined:
+                    return ConnectorId.UserDefined1;
+                case SSSTConnectorId.CoaxUserDefined2:
+                    return ConnectorId.UserDefined2;
+                case SSSTConnectorId.CoaxUserDefined3:
+                    return ConnectorId.UserDefined3;
+                case SSSTConnectorId.CoaxUserDefined4:
+                    return ConnectorId.UserDefined4;
+                case SSSTConnectorId.CoaxUserDefined5:
+                    return ConnectorId.UserDefined5;
+                case SSSTConnectorId.CoaxUserDefined6:
+                    return ConnectorId.UserDefined6;
+                case SSSTConnectorId.CoaxUserDefined7:
+                    return ConnectorId.UserDefined7;
+                case SSSTConnectorId.CoaxUserDefined8:
+                    return ConnectorId.UserDefined8;
+                case SSSTConnectorId.CoaxStartV2Kit:
+                    return ConnectorId.StartV2Kit;
+                case SSSTConnectorId.CoaxUserDefined10:
+                    return ConnectorId.UserDefined10;
+                case SSSTConnectorId.CoaxUserDefined11:
+                    return ConnectorId.UserDefined11;
+                case SSSTConnectorId.CoaxUserDefined12:
+                    return ConnectorId.UserDefined12;
+                case SSSTConnectorId.CoaxUserDefined13:
+                    return ConnectorId.UserDefined13;
+                case SSSTConnectorId.CoaxUserDefined14:
+                    return ConnectorId.UserDefined14;
+                case SSSTConnectorId.CoaxUserDefined15:
+                    return ConnectorId.UserDefined15;
+                case SSSTConnectorId.CoaxUserDefined16:
+                    return ConnectorId.UserDefined16;
+                case SSSTConnectorId.CoaxUserDefined17:
+                    return ConnectorId.UserDefined17;
+                case SSSTConnectorId.CoaxUserDefined18:
+                    return ConnectorId.UserDefined18;
+                case SSSTConnectorId.CoaxUserDefined19:
+                    return ConnectorId.UserDefined19;
+                case SSSTConnectorId.CoaxUserDefined20:
+                    return ConnectorId.UserDefined20;
+                case SSSTConnectorId.CoaxUserDefined21:
+                    return ConnectorId.UserDefined21;
+                case SSSTConnectorId.CoaxUserDefined22:
+                    return ConnectorId.UserDefined22;
+                case SSSTConnectorId.CoaxUserDefined23:
+                    return ConnectorId.UserDefined23;
+                case SSSTConnectorId.CoaxUserDefined24:
+                    return ConnectorId.UserDefined24;
+                case SSSTConnectorId.CoaxUserDefined25:
+                    return ConnectorId.UserDefined25;
+                case SSSTConnectorId.CoaxUserDefined26:
+                    return ConnectorId.UserDefined26;
+                case SSSTConnectorId.CoaxUserDefined27:
+                    return ConnectorId.UserDefined27;
+                case SSSTConnectorId.CoaxUserDefined28:
+                    return ConnectorId.UserDefined28;
+                case SSSTConnectorId.CoaxUserDefined29:
+                    return ConnectorId.UserDefined29;
+                case SSSTConnectorId.CoaxUserDefined30:
+                    return ConnectorId.UserDefined30;
+                case SSSTConnectorId.CoaxUserDefined31:
+                    return ConnectorId.UserDefined31;
+                case SSSTConnectorId.CoaxUserDefined32:
+                    return ConnectorId.UserDefined32;
                 default:
-                    return ConnectorId.ANT_7_ISO;
+                    return ConnectorId.W1Conn;
             }
         }
 
@@ -920,79 +919,79 @@ namespace VSAndLightningCalKitFileMaker.VectorStar.Edit
         {
             switch (WaveguideSSLT)
             {
-                case SSLTWaveGuideKitId.SSLTVDI1200:
-                    return ConnectorId.WGT_1200;
-                case SSLTWaveGuideKitId.SSLTVDI140:
-                    return ConnectorId.WGT_140;
-                case SSLTWaveGuideKitId.SSLTVDI170:
-                    return ConnectorId.WGT_170;
+                case SSLTWaveGuideKitId.WR10:
+                    return ConnectorId.WR10;
+                case SSLTWaveGuideKitId.WR12:
+                    return ConnectorId.WR12;
+                case SSLTWaveGuideKitId.WR15:
+                    return ConnectorId.WR15;
                 //below the are user defined connectors.
-                case SSLTWaveGuideKitId.SSLSUserDefined:
-                    return ConnectorId.USER_DEFINED1;
-                case SSLTWaveGuideKitId.SSLSUserDefined2:
-                    return ConnectorId.USER_DEFINED2;
-                case SSLTWaveGuideKitId.SSLSUserDefined3:
-                    return ConnectorId.USER_DEFINED3;
-                case SSLTWaveGuideKitId.SSLSUserDefined4:
-                    return ConnectorId.USER_DEFINED4;
-                case SSLTWaveGuideKitId.SSLSUserDefined5:
-                    return ConnectorId.USER_DEFINED5;
-                case SSLTWaveGuideKitId.SSLSUserDefined6:
-                    return ConnectorId.USER_DEFINED6;
-                case SSLTWaveGuideKitId.SSLSUserDefined7:
-                    return ConnectorId.USER_DEFINED7;
-                case SSLTWaveGuideKitId.SSLSUserDefined8:
-                    return ConnectorId.USER_DEFINED8;
-                case SSLTWaveGuideKitId.SSLSUserDefined9:
-                    return ConnectorId.USER_DEFINED9;
-                case SSLTWaveGuideKitId.SSLSUserDefined10:
-                    return ConnectorId.USER_DEFINED10;
-                case SSLTWaveGuideKitId.SSLSUserDefined11:
-                    return ConnectorId.USER_DEFINED11;
-                case SSLTWaveGuideKitId.SSLSUserDefined12:
-                    return ConnectorId.USER_DEFINED12;
-                case SSLTWaveGuideKitId.SSLSUserDefined13:
-                    return ConnectorId.USER_DEFINED13;
-                case SSLTWaveGuideKitId.SSLSUserDefined14:
-                    return ConnectorId.USER_DEFINED14;
-                case SSLTWaveGuideKitId.SSLSUserDefined15:
-                    return ConnectorId.USER_DEFINED15;
-                case SSLTWaveGuideKitId.SSLSUserDefined16:
-                    return ConnectorId.USER_DEFINED16;
-                case SSLTWaveGuideKitId.SSLSUserDefined17:
-                    return ConnectorId.USER_DEFINED17;
-                case SSLTWaveGuideKitId.SSLSUserDefined18:
-                    return ConnectorId.USER_DEFINED18;
-                case SSLTWaveGuideKitId.SSLSUserDefined19:
-                    return ConnectorId.USER_DEFINED19;
-                case SSLTWaveGuideKitId.SSLSUserDefined20:
-                    return ConnectorId.USER_DEFINED20;
-                case SSLTWaveGuideKitId.SSLSUserDefined21:
-                    return ConnectorId.USER_DEFINED21;
-                case SSLTWaveGuideKitId.SSLSUserDefined22:
-                    return ConnectorId.USER_DEFINED22;
-                case SSLTWaveGuideKitId.SSLSUserDefined23:
-                    return ConnectorId.USER_DEFINED23;
-                case SSLTWaveGuideKitId.SSLSUserDefined24:
-                    return ConnectorId.USER_DEFINED24;
-                case SSLTWaveGuideKitId.SSLSUserDefined25:
-                    return ConnectorId.USER_DEFINED25;
-                case SSLTWaveGuideKitId.SSLSUserDefined26:
-                    return ConnectorId.USER_DEFINED26;
-                case SSLTWaveGuideKitId.SSLSUserDefined27:
-                    return ConnectorId.USER_DEFINED27;
-                case SSLTWaveGuideKitId.SSLSUserDefined28:
-                    return ConnectorId.USER_DEFINED28;
-                case SSLTWaveGuideKitId.SSLSUserDefined29:
-                    return ConnectorId.USER_DEFINED29;
-                case SSLTWaveGuideKitId.SSLSUserDefined30:
-                    return ConnectorId.USER_DEFINED30;
-                case SSLTWaveGuideKitId.SSLSUserDefined31:
-                    return ConnectorId.USER_DEFINED31;
-                case SSLTWaveGuideKitId.SSLSUserDefined32:
-                    return ConnectorId.USER_DEFINED32;
+                case SSLTWaveGuideKitId.UserDefine1:
+                    return ConnectorId.UserDefined1;
+                case SSLTWaveGuideKitId.UserDefine2:
+                    return ConnectorId.UserDefined2;
+                case SSLTWaveGuideKitId.UserDefine3:
+                    return ConnectorId.UserDefined3;
+                case SSLTWaveGuideKitId.UserDefine4:
+                    return ConnectorId.UserDefined4;
+                case SSLTWaveGuideKitId.UserDefine5:
+                    return ConnectorId.UserDefined5;
+                case SSLTWaveGuideKitId.UserDefine6:
+                    return ConnectorId.UserDefined6;
+                case SSLTWaveGuideKitId.UserDefine7:
+                    return ConnectorId.UserDefined7;
+                case SSLTWaveGuideKitId.UserDefine8:
+                    return ConnectorId.UserDefined8;
+                case SSLTWaveGuideKitId.StartV2Kit:
+                    return ConnectorId.StartV2Kit;
+                case SSLTWaveGuideKitId.UserDefine10:
+                    return ConnectorId.UserDefined10;
+                case SSLTWaveGuideKitId.UserDefine11:
+                    return ConnectorId.UserDefined11;
+                case SSLTWaveGuideKitId.UserDefine12:
+                    return ConnectorId.UserDefined12;
+                case SSLTWaveGuideKitId.UserDefine13:
+                    return ConnectorId.UserDefined13;
+                case SSLTWaveGuideKitId.UserDefine14:
+                    return ConnectorId.UserDefined14;
+                case SSLTWaveGuideKitId.UserDefine15:
+                    return ConnectorId.UserDefined15;
+                case SSLTWaveGuideKitId.UserDefine16:
+                    return ConnectorId.UserDefined16;
+                case SSLTWaveGuideKitId.UserDefine17:
+                    return ConnectorId.UserDefined17;
+                case SSLTWaveGuideKitId.UserDefine18:
+                    return ConnectorId.UserDefined18;
+                case SSLTWaveGuideKitId.UserDefine19:
+                    return ConnectorId.UserDefined19;
+                case SSLTWaveGuideKitId.UserDefine20:
+                    return ConnectorId.UserDefined20;
+                case SSLTWaveGuideKitId.UserDefine21:
+                    return ConnectorId.UserDefined21;
+                case SSLTWaveGuideKitId.UserDefine22:
+                    return ConnectorId.UserDefined22;
+                case SSLTWaveGuideKitId.UserDefine23:
+                    return ConnectorId.UserDefined23;
+                case SSLTWaveGuideKitId.UserDefine24:
+                    return ConnectorId.UserDefined24;
+                case SSLTWaveGuideKitId.UserDefine25:
+                    return ConnectorId.UserDefined25;
+                case SSLTWaveGuideKitId.UserDefine26:
+                    return ConnectorId.UserDefined26;
+                case SSLTWaveGuideKitId.UserDefine27:
+                    return ConnectorId.UserDefined27;
+                case SSLTWaveGuideKitId.UserDefine28:
+                    return ConnectorId.UserDefined28;
+                case SSLTWaveGuideKitId.UserDefine29:
+                    return ConnectorId.UserDefined29;
+                case SSLTWaveGuideKitId.UserDefine30:
+                    return ConnectorId.UserDefined30;
+                case SSLTWaveGuideKitId.UserDefine31:
+                    return ConnectorId.UserDefined31;
+                case SSLTWaveGuideKitId.UserDefine32:
+                    return ConnectorId.UserDefined32;
                 default:
-                    return ConnectorId.WGT_1200;
+                    return ConnectorId.WR10;
             }
         }
 
@@ -1005,72 +1004,72 @@ namespace VSAndLightningCalKitFileMaker.VectorStar.Edit
             switch (SSSTId)
             {
                 //below the are user defined connectors.
-                case SSSTWaveGuideKitId.SSSTUSERDEFINED:
-                    return ConnectorId.USER_DEFINED1;
-                case SSSTWaveGuideKitId.SSSTUSERDEFINED2:
-                    return ConnectorId.USER_DEFINED2;
-                case SSSTWaveGuideKitId.SSSTUSERDEFINED3:
-                    return ConnectorId.USER_DEFINED3;
-                case SSSTWaveGuideKitId.SSSTUSERDEFINED4:
-                    return ConnectorId.USER_DEFINED4;
-                case SSSTWaveGuideKitId.SSSTUSERDEFINED5:
-                    return ConnectorId.USER_DEFINED5;
-                case SSSTWaveGuideKitId.SSSTUSERDEFINED6:
-                    return ConnectorId.USER_DEFINED6;
-                case SSSTWaveGuideKitId.SSSTUSERDEFINED7:
-                    return ConnectorId.USER_DEFINED7;
-                case SSSTWaveGuideKitId.SSSTUSERDEFINED8:
-                    return ConnectorId.USER_DEFINED8;
-                case SSSTWaveGuideKitId.SSSTUSERDEFINED9:
-                    return ConnectorId.USER_DEFINED9;
-                case SSSTWaveGuideKitId.SSSTUSERDEFINED10:
-                    return ConnectorId.USER_DEFINED10;
-                case SSSTWaveGuideKitId.SSSTUSERDEFINED11:
-                    return ConnectorId.USER_DEFINED11;
-                case SSSTWaveGuideKitId.SSSTUSERDEFINED12:
-                    return ConnectorId.USER_DEFINED12;
-                case SSSTWaveGuideKitId.SSSTUSERDEFINED13:
-                    return ConnectorId.USER_DEFINED13;
-                case SSSTWaveGuideKitId.SSSTUSERDEFINED14:
-                    return ConnectorId.USER_DEFINED14;
-                case SSSTWaveGuideKitId.SSSTUSERDEFINED15:
-                    return ConnectorId.USER_DEFINED15;
-                case SSSTWaveGuideKitId.SSSTUSERDEFINED16:
-                    return ConnectorId.USER_DEFINED16;
-                case SSSTWaveGuideKitId.SSSTUSERDEFINED17:
-                    return ConnectorId.USER_DEFINED17;
-                case SSSTWaveGuideKitId.SSSTUSERDEFINED18:
-                    return ConnectorId.USER_DEFINED18;
-                case SSSTWaveGuideKitId.SSSTUSERDEFINED19:
-                    return ConnectorId.USER_DEFINED19;
-                case SSSTWaveGuideKitId.SSSTUSERDEFINED20:
-                    return ConnectorId.USER_DEFINED20;
-                case SSSTWaveGuideKitId.SSSTUSERDEFINED21:
-                    return ConnectorId.USER_DEFINED21;
-                case SSSTWaveGuideKitId.SSSTUSERDEFINED22:
-                    return ConnectorId.USER_DEFINED22;
-                case SSSTWaveGuideKitId.SSSTUSERDEFINED23:
-                    return ConnectorId.USER_DEFINED23;
-                case SSSTWaveGuideKitId.SSSTUSERDEFINED24:
-                    return ConnectorId.USER_DEFINED24;
-                case SSSTWaveGuideKitId.SSSTUSERDEFINED25:
-                    return ConnectorId.USER_DEFINED25;
-                case SSSTWaveGuideKitId.SSSTUSERDEFINED26:
-                    return ConnectorId.USER_DEFINED26;
-                case SSSTWaveGuideKitId.SSSTUSERDEFINED27:
-                    return ConnectorId.USER_DEFINED27;
-                case SSSTWaveGuideKitId.SSSTUSERDEFINED28:
-                    return ConnectorId.USER_DEFINED28;
-                case SSSTWaveGuideKitId.SSSTUSERDEFINED29:
-                    return ConnectorId.USER_DEFINED29;
-                case SSSTWaveGuideKitId.SSSTUSERDEFINED30:
-                    return ConnectorId.USER_DEFINED30;
-                case SSSTWaveGuideKitId.SSSTUSERDEFINED31:
-                    return ConnectorId.USER_DEFINED31;
-                case SSSTWaveGuideKitId.SSSTUSERDEFINED32:
-                    return ConnectorId.USER_DEFINED32;
+                case SSSTWaveGuideKitId.UserDefine1:
+                    return ConnectorId.UserDefined1;
+                case SSSTWaveGuideKitId.UserDefine2:
+                    return ConnectorId.UserDefined2;
+                case SSSTWaveGuideKitId.UserDefine3:
+                    return ConnectorId.UserDefined3;
+                case SSSTWaveGuideKitId.UserDefine4:
+                    return ConnectorId.UserDefined4;
+                case SSSTWaveGuideKitId.UserDefine5:
+                    return ConnectorId.UserDefined5;
+                case SSSTWaveGuideKitId.UserDefine6:
+                    return ConnectorId.UserDefined6;
+                case SSSTWaveGuideKitId.UserDefine7:
+                    return ConnectorId.UserDefined7;
+                case SSSTWaveGuideKitId.UserDefine8:
+                    return ConnectorId.UserDefined8;
+                case SSSTWaveGuideKitId.StartV2Kit:
+                    return ConnectorId.StartV2Kit;
+                case SSSTWaveGuideKitId.UserDefine10:
+                    return ConnectorId.UserDefined10;
+                case SSSTWaveGuideKitId.UserDefine11:
+                    return ConnectorId.UserDefined11;
+                case SSSTWaveGuideKitId.UserDefine12:
+                    return ConnectorId.UserDefined12;
+                case SSSTWaveGuideKitId.UserDefine13:
+                    return ConnectorId.UserDefined13;
+                case SSSTWaveGuideKitId.UserDefine14:
+                    return ConnectorId.UserDefined14;
+                case SSSTWaveGuideKitId.UserDefine15:
+                    return ConnectorId.UserDefined15;
+                case SSSTWaveGuideKitId.UserDefine16:
+                    return ConnectorId.UserDefined16;
+                case SSSTWaveGuideKitId.UserDefine17:
+                    return ConnectorId.UserDefined17;
+                case SSSTWaveGuideKitId.UserDefine18:
+                    return ConnectorId.UserDefined18;
+                case SSSTWaveGuideKitId.UserDefine19:
+                    return ConnectorId.UserDefined19;
+                case SSSTWaveGuideKitId.UserDefine20:
+                    return ConnectorId.UserDefined20;
+                case SSSTWaveGuideKitId.UserDefine21:
+                    return ConnectorId.UserDefined21;
+                case SSSTWaveGuideKitId.UserDefine22:
+                    return ConnectorId.UserDefined22;
+                case SSSTWaveGuideKitId.UserDefine23:
+                    return ConnectorId.UserDefined23;
+                case SSSTWaveGuideKitId.UserDefine24:
+                    return ConnectorId.UserDefined24;
+                case SSSTWaveGuideKitId.UserDefine25:
+                    return ConnectorId.UserDefined25;
+                case SSSTWaveGuideKitId.UserDefine26:
+                    return ConnectorId.UserDefined26;
+                case SSSTWaveGuideKitId.UserDefine27:
+                    return ConnectorId.UserDefined27;
+                case SSSTWaveGuideKitId.UserDefine28:
+                    return ConnectorId.UserDefined28;
+                case SSSTWaveGuideKitId.UserDefine29:
+                    return ConnectorId.UserDefined29;
+                case SSSTWaveGuideKitId.UserDefine30:
+                    return ConnectorId.UserDefined30;
+                case SSSTWaveGuideKitId.UserDefine31:
+                    return ConnectorId.UserDefined31;
+                case SSSTWaveGuideKitId.UserDefine32:
+                    return ConnectorId.UserDefined32;
                 default:
-                    return ConnectorId.USER_DEFINED1;
+                    return ConnectorId.UserDefined1;
             }
         }
     }

@@ -7,7 +7,7 @@ namespace VSAndLightningCalKitFileMaker.VectorStar.Edit
    using CalKitFileMakerControls;
    using VSAndLightningCalKitFileMaker.Properties;
    using System.Collections.Generic;
-   using VSCalKitAppManager.VSCalKitAccess;
+   using static VSCalKitAppManager.VSCalKitAccess;
 
    public partial class EditCalKitDlg : BaseManageCalKitDialogControl
    {
@@ -130,42 +130,42 @@ namespace VSAndLightningCalKitFileMaker.VectorStar.Edit
          }
          switch (LineType)
          {
-            case VSEnum.LineType.Coax:
-            case VSEnum.LineType.CoPlanar:
+            case VSEnum.LineType.Coaxial:
             case VSEnum.LineType.Microstrip:
+            case VSEnum.LineType.NonDispersive:
                switch (CalMethod)
                {
                   case VSEnum.CalMethod.SOLT:
-                  case VSEnum.CalMethod.TRL:
+                  case VSEnum.CalMethod.SOLR:
                      // CoPlanar reaches the else branch, because it shares the outer case with
                      // Coax and Microstrip.
-                     if (LineType == VSEnum.LineType.Coax || LineType == VSEnum.LineType.Microstrip)
+                     if (LineType == VSEnum.LineType.Coaxial || LineType == VSEnum.LineType.NonDispersive)
                      {
                         (VSReadWrite.vsCalKitAccess.CalKitAccess.SOLXCoaxKits[VSReadWrite.GetAppropriateConnectorId(parent.SOLXId)] as ICalKit).SerialNumber = serialNumberPE.Text;
                      }
                      else
                      {
-                        (VSReadWrite.vsCalKitAccess.CalKitAccess.SOLXMicrostripKits[parent.SOLXId] as ICalKit).SerialNumber = serialNumberPE.Text;
+                        (VSReadWrite.vsCalKitAccess.CalKitAccess.SOLXMicrostripKits[(VSConsts.SOLXMicrostripConnectorId)parent.SOLXId] as ICalKit).SerialNumber = serialNumberPE.Text;
                      }
                      break;
                   case VSEnum.CalMethod.SSLT:
-                     if (LineType == VSEnum.LineType.Coax || LineType == VSEnum.LineType.Microstrip)
+                     if (LineType == VSEnum.LineType.Coaxial || LineType == VSEnum.LineType.NonDispersive)
                      {
                         (VSReadWrite.vsCalKitAccess.CalKitAccess.SSLTCoaxKits[VSReadWrite.GetAppropriateConnectorId(parent.SSLTId)] as ICalKit).SerialNumber = serialNumberPE.Text;
                      }
                      else
                      {
-                        (VSReadWrite.vsCalKitAccess.CalKitAccess.SSLTMicrostripKits[parent.SSLTId] as ICalKit).SerialNumber = serialNumberPE.Text;
+                        (VSReadWrite.vsCalKitAccess.CalKitAccess.SSLTMicrostripKits[(VSConsts.SSLTMicrostripConnectorId)parent.SSLTId] as ICalKit).SerialNumber = serialNumberPE.Text;
                      }
                      break;
                   case VSEnum.CalMethod.SSST:
-                     if (LineType == VSEnum.LineType.Coax || LineType == VSEnum.LineType.Microstrip)
+                     if (LineType == VSEnum.LineType.Coaxial || LineType == VSEnum.LineType.NonDispersive)
                      {
                         (VSReadWrite.vsCalKitAccess.CalKitAccess.SSSTCoaxKits[VSReadWrite.GetAppropriateConnectorId(parent.SSSTId)] as ICalKit).SerialNumber = serialNumberPE.Text;
                      }
                      else
                      {
-                        (VSReadWrite.vsCalKitAccess.CalKitAccess.SSSTMicrostripKits[parent.SSSTId] as ICalKit).SerialNumber = serialNumberPE.Text;
+                        (VSReadWrite.vsCalKitAccess.CalKitAccess.SSSTMicrostripKits[(VSConsts.SSSTMicrostripConnectorId)parent.SSSTId] as ICalKit).SerialNumber = serialNumberPE.Text;
                      }
                      break;
                }
@@ -174,7 +174,7 @@ namespace VSAndLightningCalKitFileMaker.VectorStar.Edit
                switch (CalMethod)
                {
                   case VSEnum.CalMethod.SOLT:
-                  case VSEnum.CalMethod.TRL:
+                  case VSEnum.CalMethod.SOLR:
                      (VSReadWrite.vsCalKitAccess.CalKitAccess.SOLXWaveGuideKits[parent.SOLXWaveguideId] as ICalKit).SerialNumber = serialNumberPE.Text;
                      break;
                   case VSEnum.CalMethod.SSLT:
@@ -243,12 +243,12 @@ namespace VSAndLightningCalKitFileMaker.VectorStar.Edit
 
          switch (LineType)
          {
-            case VSEnum.LineType.Coax:
+            case VSEnum.LineType.Coaxial:
+            case VSEnum.LineType.NonDispersive:
             case VSEnum.LineType.Microstrip:
-            case VSEnum.LineType.CoPlanar:
                // CoPlanar shows a single page, cannot be saved to a file and has no factory
                // restore.
-               if (LineType == VSEnum.LineType.CoPlanar)
+               if (LineType == VSEnum.LineType.Microstrip)
                {
                   saveEnabled = false;
                   hasTwoControls = false;
@@ -257,26 +257,26 @@ namespace VSAndLightningCalKitFileMaker.VectorStar.Edit
                switch (CalMethod)
                {
                   case VSEnum.CalMethod.SOLT:
-                  case VSEnum.CalMethod.TRL:
+                  case VSEnum.CalMethod.SOLR:
                      this.Text += SOLTSOLR;
                      this.calKitMale = new UserDefineSOLLControl();
                      this.calKitFemale = new UserDefineSOLLControl();
                      (this.calKitMale as UserDefineSOLLControl).ConnectorId = parent.SOLXId;
                      (this.calKitFemale as UserDefineSOLLControl).ConnectorId = parent.SOLXId;
                      // This connector id gets only the Male page.
-                     if (parent.SOLXId == VSConsts.SOLXConnectorId.SMA18Male)
+                     if (parent.SOLXId == VSConsts.SOLXConnectorId.CoaxGPC7)
                      {
                         hasTwoControls = false;
                      }
-                     if (LineType == VSEnum.LineType.Coax || LineType == VSEnum.LineType.Microstrip)
+                     if (LineType == VSEnum.LineType.Coaxial || LineType == VSEnum.LineType.NonDispersive)
                      {
                         this.connectorLabelPE.Text = (VSReadWrite.vsCalKitAccess.CalKitAccess.SOLXCoaxKits[VSReadWrite.GetAppropriateConnectorId(parent.SOLXId)] as ICalKit).Label;
                         this.serialNumberPE.Text = (VSReadWrite.vsCalKitAccess.CalKitAccess.SOLXCoaxKits[VSReadWrite.GetAppropriateConnectorId(parent.SOLXId)] as ICalKit).SerialNumber.ToString();
                      }
                      else
                      {
-                        this.connectorLabelPE.Text = (VSReadWrite.vsCalKitAccess.CalKitAccess.SOLXMicrostripKits[parent.SOLXId] as ICalKit).Label;
-                        this.serialNumberPE.Text = (VSReadWrite.vsCalKitAccess.CalKitAccess.SOLXMicrostripKits[parent.SOLXId] as ICalKit).SerialNumber.ToString();
+                        this.connectorLabelPE.Text = (VSReadWrite.vsCalKitAccess.CalKitAccess.SOLXMicrostripKits[(VSConsts.SOLXMicrostripConnectorId)parent.SOLXId] as ICalKit).Label;
+                        this.serialNumberPE.Text = (VSReadWrite.vsCalKitAccess.CalKitAccess.SOLXMicrostripKits[(VSConsts.SOLXMicrostripConnectorId)parent.SOLXId] as ICalKit).SerialNumber.ToString();
                      }
                      break;
                   case VSEnum.CalMethod.SSLT:
@@ -285,15 +285,15 @@ namespace VSAndLightningCalKitFileMaker.VectorStar.Edit
                      this.calKitFemale = new UserDefineSSLLControl();
                      (this.calKitMale as UserDefineSSLLControl).ConnectorId = parent.SSLTId;
                      (this.calKitFemale as UserDefineSSLLControl).ConnectorId = parent.SSLTId;
-                     if (LineType == VSEnum.LineType.Coax || LineType == VSEnum.LineType.Microstrip)
+                     if (LineType == VSEnum.LineType.Coaxial || LineType == VSEnum.LineType.NonDispersive)
                      {
                         this.connectorLabelPE.Text = (VSReadWrite.vsCalKitAccess.CalKitAccess.SSLTCoaxKits[VSReadWrite.GetAppropriateConnectorId(parent.SSLTId)] as ICalKit).Label;
                         this.serialNumberPE.Text = (VSReadWrite.vsCalKitAccess.CalKitAccess.SSLTCoaxKits[VSReadWrite.GetAppropriateConnectorId(parent.SSLTId)] as ICalKit).SerialNumber.ToString();
                      }
                      else
                      {
-                        this.connectorLabelPE.Text = (VSReadWrite.vsCalKitAccess.CalKitAccess.SSLTMicrostripKits[parent.SSLTId] as ICalKit).Label;
-                        this.serialNumberPE.Text = (VSReadWrite.vsCalKitAccess.CalKitAccess.SSLTMicrostripKits[parent.SSLTId] as ICalKit).SerialNumber.ToString();
+                        this.connectorLabelPE.Text = (VSReadWrite.vsCalKitAccess.CalKitAccess.SSLTMicrostripKits[(VSConsts.SSLTMicrostripConnectorId)parent.SSLTId] as ICalKit).Label;
+                        this.serialNumberPE.Text = (VSReadWrite.vsCalKitAccess.CalKitAccess.SSLTMicrostripKits[(VSConsts.SSLTMicrostripConnectorId)parent.SSLTId] as ICalKit).SerialNumber.ToString();
                      }
                      break;
                   case VSEnum.CalMethod.SSST:
@@ -302,15 +302,15 @@ namespace VSAndLightningCalKitFileMaker.VectorStar.Edit
                      this.calKitFemale = new UserDefineSSSControl();
                      (this.calKitMale as UserDefineSSSControl).ConnectorId = parent.SSSTId;
                      (this.calKitFemale as UserDefineSSSControl).ConnectorId = parent.SSSTId;
-                     if (LineType == VSEnum.LineType.Coax || LineType == VSEnum.LineType.Microstrip)
+                     if (LineType == VSEnum.LineType.Coaxial || LineType == VSEnum.LineType.NonDispersive)
                      {
                         this.connectorLabelPE.Text = (VSReadWrite.vsCalKitAccess.CalKitAccess.SSSTCoaxKits[VSReadWrite.GetAppropriateConnectorId(parent.SSSTId)] as ICalKit).Label;
                         this.serialNumberPE.Text = (VSReadWrite.vsCalKitAccess.CalKitAccess.SSSTCoaxKits[VSReadWrite.GetAppropriateConnectorId(parent.SSSTId)] as ICalKit).SerialNumber.ToString();
                      }
                      else
                      {
-                        this.connectorLabelPE.Text = (VSReadWrite.vsCalKitAccess.CalKitAccess.SSSTMicrostripKits[parent.SSSTId] as ICalKit).Label;
-                        this.serialNumberPE.Text = (VSReadWrite.vsCalKitAccess.CalKitAccess.SSSTMicrostripKits[parent.SSSTId] as ICalKit).SerialNumber.ToString();
+                        this.connectorLabelPE.Text = (VSReadWrite.vsCalKitAccess.CalKitAccess.SSSTMicrostripKits[(VSConsts.SSSTMicrostripConnectorId)parent.SSSTId] as ICalKit).Label;
+                        this.serialNumberPE.Text = (VSReadWrite.vsCalKitAccess.CalKitAccess.SSSTMicrostripKits[(VSConsts.SSSTMicrostripConnectorId)parent.SSSTId] as ICalKit).SerialNumber.ToString();
                      }
                      break;
                }
@@ -330,7 +330,7 @@ namespace VSAndLightningCalKitFileMaker.VectorStar.Edit
                switch (CalMethod)
                {
                   case VSEnum.CalMethod.SOLT:
-                  case VSEnum.CalMethod.TRL:
+                  case VSEnum.CalMethod.SOLR:
                      this.Text += SOLTSOLR;
                      // For Waveguide SOLT/TRL, both saving and factory restore are unavailable.
                      saveEnabled = false;
@@ -376,7 +376,7 @@ namespace VSAndLightningCalKitFileMaker.VectorStar.Edit
 
             this.tabPage1.Controls.Add(this.calKitMale);
 
-            this.calKitFemale.ConnectorSex = VSEnum.ConnectorSex.FeMale;
+            this.calKitFemale.ConnectorSex = VSEnum.ConnectorSex.Female;
             this.calKitFemale.initializeThisForm(this);
             this.calKitFemale.updateThisForm();
             this.tabPage2.Controls.Add(this.calKitFemale);

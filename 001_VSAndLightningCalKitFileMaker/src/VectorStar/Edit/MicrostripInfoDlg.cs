@@ -3,9 +3,9 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using VSCalKitAppManager;
-using VSCalKitAppManager.VSConsts;
-using VSCalKitAppManager.VSReadWrite;
-using VSCalKitAppManager.VSCalKitAccess;
+using static VSCalKitAppManager.VSConsts;
+using static VSCalKitAppManager.VSReadWrite;
+using static VSCalKitAppManager.VSCalKitAccess;
 namespace VSAndLightningCalKitFileMaker.VectorStar.Edit
 {
 	using MicrostripKitId = VSCalKitAppManager.VSConsts.MicrostripKitId;

@@ -1,8 +1,8 @@
 using System;
 using System.Windows.Forms;
 using VSCalKitAppManager;
-using VSCalKitAppManager.VSCalKitAccess;
-using VSCalKitAppManager.VSReadWrite;
+using static VSCalKitAppManager.VSCalKitAccess;
+using static VSCalKitAppManager.VSReadWrite;
 
 namespace VSAndLightningCalKitFileMaker.VectorStar.Edit
 {

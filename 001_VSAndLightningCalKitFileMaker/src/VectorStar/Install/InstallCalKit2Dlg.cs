@@ -1,13 +1,13 @@
 using System;
 using System.Windows.Forms;
-using VSCalKitAppManager.VSReadWrite.vsCalKitAccess;
 using VSCalKitAppManager;
+using static VSCalKitAppManager.VSReadWrite;
 
 namespace VSAndLightningCalKitFileMaker.VectorStar.Install
 {
     public partial class InstallCalKit2Dlg : Form
     {
-        public VSConsts.ConnectorId ConnectorId = VSConsts.ConnectorId.VSConnectorSMA;
+        public VSConsts.ConnectorId ConnectorId = VSConsts.ConnectorId.SMA;
         public VSConsts.SOLXConnectorId SOLXId;
         public VSConsts.SSLTWaveGuideKitId SSLTWaveguideId;
         public String ConnectorIdStr = "";
@@ -22,7 +22,7 @@ namespace VSAndLightningCalKitFileMaker.VectorStar.Install
         {
             get
             {
-                return CalKitAccess.CalKitFileReaderWriter;
+                return vsCalKitAccess.CalKitAccess.CalKitFileReaderWriter;
             }
         }
 
@@ -42,52 +42,52 @@ namespace VSAndLightningCalKitFileMaker.VectorStar.Install
             // SOLXId and SSLTWaveguideId, leaves the box empty.
             switch (ConnectorId)
             {
-                case VSConsts.ConnectorId.VSConnectorSMA:
+                case VSConsts.ConnectorId.SMA:
                     detectedFileTextBox.Text = "SMA kit";
                     break;
-                case VSConsts.ConnectorId.VSConnectorGpc2:
+                case VSConsts.ConnectorId.GPCThreePointFive:
                     detectedFileTextBox.Text = "GPC-3.5 kit";
                     break;
-                case VSConsts.ConnectorId.VSConnectorGpc24:
+                case VSConsts.ConnectorId.TwoPointFour:
                     detectedFileTextBox.Text = "2.4mm kit";
                     break;
-                case VSConsts.ConnectorId.VSConnectorGpc24V:
+                case VSConsts.ConnectorId.TwoPointFourV:
                     detectedFileTextBox.Text = "2.4mm-V kit";
                     break;
-                case VSConsts.ConnectorId.VSConnectorTNC:
+                case VSConsts.ConnectorId.TNC:
                     detectedFileTextBox.Text = "TNC kit";
                     break;
-                case VSConsts.ConnectorId.VSConnectorN716:
+                case VSConsts.ConnectorId.SevenSixteen:
                     detectedFileTextBox.Text = "7/16 kit";
                     break;
-                case VSConsts.ConnectorId.VSConnectorN753:
+                case VSConsts.ConnectorId.NType75:
                     detectedFileTextBox.Text = "N-Conn(75) kit";
                     break;
-                case VSConsts.ConnectorId.VSConnectorGpc7:
+                case VSConsts.ConnectorId.GPC7:
                     detectedFileTextBox.Text = "GPC7 kit";
                     break;
-                case VSConsts.ConnectorId.VSConnectorGpc3:
+                case VSConsts.ConnectorId.KConn:
                     detectedFileTextBox.Text = "K kit";
                     break;
-                case VSConsts.ConnectorId.VSConnectorNMale:
+                case VSConsts.ConnectorId.NConn:
                     detectedFileTextBox.Text = "N kit";
                     break;
-                case VSConsts.ConnectorId.VSConnectorVMale:
+                case VSConsts.ConnectorId.VConn:
                     detectedFileTextBox.Text = "V kit";
                     break;
-                case VSConsts.ConnectorId.VSConnectorW1Male:
+                case VSConsts.ConnectorId.W1Conn:
                     detectedFileTextBox.Text = "W1 kit";
                     break;
-                case VSConsts.ConnectorId.VSConnectorGpc08:
+                case VSConsts.ConnectorId.Point8mmConn:
                     detectedFileTextBox.Text = "0.8mm kit";
                     break;
-                case VSConsts.ConnectorId.VSConnectorWR10:
+                case VSConsts.ConnectorId.WR10:
                     detectedFileTextBox.Text = "WR10 kit";
                     break;
-                case VSConsts.ConnectorId.VSConnectorWR12:
+                case VSConsts.ConnectorId.WR12:
                     detectedFileTextBox.Text = "WR12 kit";
                     break;
-                case VSConsts.ConnectorId.VSConnectorWR15:
+                case VSConsts.ConnectorId.WR15:
                     detectedFileTextBox.Text = "WR15 kit";
                     break;
                 default:
@@ -108,9 +108,9 @@ namespace VSAndLightningCalKitFileMaker.VectorStar.Install
                 CalKitManager.loadXMLDataIntoKit(filename, ConnectorId, false);
                 // A V kit also loads the same file as a 2.4mm-V kit, passing true; this second
                 // load runs only if the first one did not throw.
-                if (ConnectorId == VSConsts.ConnectorId.VSConnectorVMale)
+                if (ConnectorId == VSConsts.ConnectorId.VConn)
                 {
-                    CalKitManager.loadXMLDataIntoKit(filename, VSConsts.ConnectorId.VSConnectorGpc24V, true);
+                    CalKitManager.loadXMLDataIntoKit(filename, VSConsts.ConnectorId.TwoPointFourV, true);
                 }
             }
             catch (Exception ex)

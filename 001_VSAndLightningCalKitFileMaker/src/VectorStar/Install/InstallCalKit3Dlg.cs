@@ -2,11 +2,10 @@ using System;
 using System.Windows.Forms;
 using VSAndLightningCalKitFileMaker.VectorStar.Install;
 using VSCalKitAppManager;
-using VSCalKitAppManager.VSReadWrite;
+using static VSCalKitAppManager.VSReadWrite;
 using CalKitFileMakerControls;
-using VSCalKitAppManager.VSConsts;
-using VSCalKitAppManager.VSEnum;
-using VSCalKitAppManager.VSReadWrite.VSCalKitDataStructure;
+using static VSCalKitAppManager.VSConsts;
+using static VSCalKitAppManager.VSEnum;
 
 /****************************************
  * This form is for advanced option of 
@@ -18,7 +17,7 @@ namespace VSAndLightningCalKitFileMaker.VectorStar.Install
     {
         public String filename = "";
         public string serialNum = "";
-        public ConnectorId connectorId = ConnectorId.PP2_4;
+        public ConnectorId connectorId = ConnectorId.SMA;
         public String connectorIdStr = "";
         private LineTypeCalMethod LineTCalM = new LineTypeCalMethod();
         private CalkitConnectorList saveConnector = new CalkitConnectorList();
@@ -58,38 +57,38 @@ namespace VSAndLightningCalKitFileMaker.VectorStar.Install
             // update Cal Method
             switch (connectorId)
             {
-                case ConnectorId.PP2_4:
-                case ConnectorId.FPP1_85:
-                case ConnectorId.MPP1_85:
-                case ConnectorId.FPP2_4:
-                case ConnectorId.MPP2_4:
-                case ConnectorId.GPP1_0:
-                case ConnectorId.FPP1_0:
-                case ConnectorId.MPP1_0:
-                case ConnectorId.PP125:
-                case ConnectorId.FPP125:
-                case ConnectorId.MPP125:
+                case ConnectorId.SMA:
+                case ConnectorId.GPCThreePointFive:
+                case ConnectorId.TwoPointFour:
+                case ConnectorId.TwoPointFourV:
+                case ConnectorId.TNC:
+                case ConnectorId.SevenSixteen:
+                case ConnectorId.NType75:
+                case ConnectorId.GPC7:
+                case ConnectorId.KConn:
+                case ConnectorId.NConn:
+                case ConnectorId.VConn:
                     // These connectors are fixed to SOLX, and the group is disabled so the user
                     // cannot change it.
                     solxRadioButton.Checked = true;
                     calMethodGroupBox.Enabled = false;
                     break;
 
-                case ConnectorId.GPP2_4:
-                case ConnectorId.GG2_4:
+                case ConnectorId.W1Conn:
+                case ConnectorId.Point8mmConn:
                     solxRadioButton.Checked = true;
                     calMethodGroupBox.Enabled = true;
                     break;
 
-                case ConnectorId.GV250_:
-                case ConnectorId.V250:
-                case ConnectorId.GKG250:
+                case ConnectorId.WR10:
+                case ConnectorId.WR12:
+                case ConnectorId.WR15:
                     // These connectors default to SSLT but leave the method selectable.
                     ssltRadioButton.Checked = true;
                     calMethodGroupBox.Enabled = true;
                     break;
 
-                case ConnectorId.GAG2_92:
+                case ConnectorId.UserDefined1:
                     solxRadioButton.Checked = true;
                     calMethodGroupBox.Enabled = true;
                     break;
@@ -123,7 +122,7 @@ namespace VSAndLightningCalKitFileMaker.VectorStar.Install
             if (solxRadioButton.Checked)
             {
                 // If no button is checked, the previous CalMethod is kept.
-                CalMethod = CalMethod.SOLX;
+                CalMethod = CalMethod.SOLR;
             }
             else if (ssltRadioButton.Checked)
             {
@@ -224,33 +223,33 @@ namespace VSAndLightningCalKitFileMaker.VectorStar.Install
 
                 switch (LineType)
                 {
-                    case LineType.Coax:
-                    case LineType.Ndisp:
+                    case LineType.Coaxial:
+                    case LineType.NonDispersive:
                         switch (CalMethod)
                         {
                             case CalMethod.SOLT:
-                            case CalMethod.SOLX:
+                            case CalMethod.SOLR:
                                 // Non-dispersive kits are read as Coax, and SOLT is read as SOLX.
-                                return CalKitManager.readSingleXMLFile(filename, calKitNamePE.Text, LineType.Coax, CalMethod.SOLX, (ConnectorId)connIndex);                                                                       
+                                return CalKitManager.readSingleXMLFile(filename, calKitNamePE.Text, LineType.Coaxial, CalMethod.SOLR, (ConnectorId)connIndex);                                                                       
                   
                             case CalMethod.SSLT:
-                                return CalKitManager.readSingleXMLFile(filename, calKitNamePE.Text, LineType.Coax, CalMethod.SSLT, (ConnectorId)connIndex);
+                                return CalKitManager.readSingleXMLFile(filename, calKitNamePE.Text, LineType.Coaxial, CalMethod.SSLT, (ConnectorId)connIndex);
 
                             case CalMethod.SSST:
-                                return CalKitManager.readSingleXMLFile(filename, calKitNamePE.Text, LineType.Coax, CalMethod.SSST, (ConnectorId)connIndex);                            
+                                return CalKitManager.readSingleXMLFile(filename, calKitNamePE.Text, LineType.Coaxial, CalMethod.SSST, (ConnectorId)connIndex);                            
                         }
                         // Any other method falls through to the final return true without reading
                         // the file.
                         break;
 
-                    case LineType.Wguide:
+                    case LineType.Waveguide:
                         switch (CalMethod)
                         {
                             case CalMethod.SSLT:
-                                return CalKitManager.readSingleXMLFile(filename, calKitNamePE.Text, LineType.Wguide, CalMethod.SSLT, (ConnectorId)connIndex);                                
+                                return CalKitManager.readSingleXMLFile(filename, calKitNamePE.Text, LineType.Waveguide, CalMethod.SSLT, (ConnectorId)connIndex);                                
 
                             case CalMethod.SSST:
-                                return CalKitManager.readSingleXMLFile(filename, calKitNamePE.Text, LineType.Wguide, CalMethod.SSST, (ConnectorId)connIndex);
+                                return CalKitManager.readSingleXMLFile(filename, calKitNamePE.Text, LineType.Waveguide, CalMethod.SSST, (ConnectorId)connIndex);
                         }
                         // Waveguide with SOLX reads nothing and also returns true.
                         break;
