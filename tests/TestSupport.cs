@@ -13,7 +13,7 @@ using Xunit;
 namespace CalKitFileMaker.Tests
 {
     /// <summary>
-    /// What every test needs: a temporary folder that also serves as HOME, and the kit store
+    /// What every test needs: a temporary folder that also serves as HOME and current folder, and the kit store
     /// filled with its default kits as the program fills it on a first start.
     /// </summary>
     public abstract class TestBase : IDisposable
@@ -25,6 +25,8 @@ namespace CalKitFileMaker.Tests
             Directory.CreateDirectory(Dir);
             Environment.SetEnvironmentVariable("HOME", Dir);
             Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Path.Combine(Dir, ".config"));
+            // The program makes its dialogs' start folder relative to the current folder.
+            Environment.CurrentDirectory = Dir;
             CalKitAccessPoint.Instance.CreateDefaultKitCollections();
         }
 
@@ -40,7 +42,9 @@ namespace CalKitFileMaker.Tests
 
         public void Dispose()
         {
-            Directory.Delete(Dir, true);
+            Environment.CurrentDirectory = Path.GetTempPath();
+            // rm, because MONO_IOMAP maps the backslashes of that start folder's name away.
+            System.Diagnostics.Process.Start("rm", "-rf \"" + Dir + "\"").WaitForExit();
         }
     }
 

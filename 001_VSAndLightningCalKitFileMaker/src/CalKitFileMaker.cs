@@ -432,6 +432,7 @@ namespace VSAndLightningCalKitFileMaker
             BinaryFormatter binformatter = new BinaryFormatter();
             try
             {
+                Directory.CreateDirectory(GetAppDataFolderPath());
                 using (Stream stream = File.Open(
                     Path.Combine(GetAppDataFolderPath(), "LightData.bin"),
                     FileMode.Create))
@@ -480,16 +481,15 @@ namespace VSAndLightningCalKitFileMaker
                     binFormatter.Binder = new LightDataBinder();
                     serializer = (Serializer)binFormatter.Deserialize(stream);
                 }
+                waveguideKit = serializer.waveKit;
+                openKit = serializer.openKit;
+                shortKit = serializer.shortKit;
+                CompArrNdx = serializer.compArrNdx;
             }
             catch (Exception ex)
             {
                 Console.WriteLine("Failed to deserialize Lightning info. Reason: " + ex.Message);
             }
-
-            waveguideKit = serializer.waveKit;
-            openKit = serializer.openKit;
-            shortKit = serializer.shortKit;
-            CompArrNdx = serializer.compArrNdx;
 
             {
                 CalKitAccessPoint kitAPTempBackup = new CalKitAccessPoint();
@@ -711,8 +711,6 @@ namespace VSAndLightningCalKitFileMaker
                 }
             }
 
-            CompArrNdx = --arrNdx;
-
             if (!foundMatch)
             {
                 MessageBox.Show("Not a cal kit file name. Unable to load cal kit.",
@@ -720,6 +718,7 @@ namespace VSAndLightningCalKitFileMaker
             }
             else
             {
+                CompArrNdx = --arrNdx;
                 switch (compTypesArr[CompArrNdx].simpleType)
                 {
                     case 0:  // waveguide

@@ -139,17 +139,16 @@ namespace CalKitFileMakerControls
         /// </summary>
         private void getModel()
         {
-            // For coax, the opposite sex's model is edited, as the two comments below state;
-            // microstrip kits have a single model regardless of sex.
+            // For coax, each sex edits its own model; microstrip kits have a single model
+            // regardless of sex.
             if (LineType == VSEnum.LineType.Coaxial || LineType == VSEnum.LineType.NonDispersive)
             {
-                // female uses male model
-                if (ConnectorSex == VSEnum.ConnectorSex.Female)
+                if (ConnectorSex == VSEnum.ConnectorSex.Male)
                 {
 
                     model = VSReadWrite.vsCalKitAccess.CalKitAccess.SSLTCoaxKits[VSReadWrite.GetAppropriateConnectorId(ConnectorId)].MaleModel;
                 }
-                else // Male uses Female model
+                else
                 {
                    model = VSReadWrite.vsCalKitAccess.CalKitAccess.SSLTCoaxKits[VSReadWrite.GetAppropriateConnectorId(ConnectorId)].FemaleModel;
                 }

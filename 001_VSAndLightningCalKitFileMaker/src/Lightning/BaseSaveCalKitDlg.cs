@@ -173,9 +173,8 @@ namespace VSAndLightningCalKitFileMaker.Lightning
 
 		private void lightSaveFileDialog_FileOk(object sender, System.ComponentModel.CancelEventArgs e)
 		{
-			// Only the part after the last backslash is compared, so the folder chosen does not
-			// matter, only the file name.
-			string fileName = lightSaveFileDialog.FileName.Substring(lightSaveFileDialog.FileName.LastIndexOf("\\") + 1);
+			// Only the file name is compared, so the folder chosen does not matter.
+			string fileName = Path.GetFileName(lightSaveFileDialog.FileName);
 			// Non-short types must keep the table name, e.g. "kit_info.wav"; short types must
 			// match the name built by the short-name dialog. A mismatch only warns and the save
 			// still goes ahead.

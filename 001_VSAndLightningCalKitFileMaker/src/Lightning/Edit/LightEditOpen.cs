@@ -77,10 +77,11 @@ namespace VSAndLightningCalKitFileMaker.Lightning.Edit
         {
           VSAndLightningCalKitFileMaker.Properties.Settings.Default.SaveOptionChecked = false;
         }
-        // In create mode the parent create form closes too once the values are accepted.
+        // In create mode the parent create form closes too once the values are accepted; it is
+        // disabled under this dialog (mono ignores Close() then), so its DialogResult ends it.
         if (createKitForm != null)
         {
-          createKitForm.Close();
+          createKitForm.DialogResult = DialogResult.Cancel;
         }
         this.Close();
       }

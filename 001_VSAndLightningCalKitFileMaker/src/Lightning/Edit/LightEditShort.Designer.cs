@@ -216,7 +216,7 @@ namespace VSAndLightningCalKitFileMaker.Lightning.Edit
       this.l3UnitsLabel.Name = "l3UnitsLabel";
       this.l3UnitsLabel.Size = new System.Drawing.Size(28, 13);
       this.l3UnitsLabel.TabIndex = 38;
-      this.l3UnitsLabel.Text = "e-45";
+      this.l3UnitsLabel.Text = "e-42";
       // 
       // l3Label
       // 
@@ -234,7 +234,7 @@ namespace VSAndLightningCalKitFileMaker.Lightning.Edit
       this.l2UnitsLabel.Name = "l2UnitsLabel";
       this.l2UnitsLabel.Size = new System.Drawing.Size(28, 13);
       this.l2UnitsLabel.TabIndex = 36;
-      this.l2UnitsLabel.Text = "e-36";
+      this.l2UnitsLabel.Text = "e-33";
       // 
       // l1UnitsLabel
       // 
@@ -243,7 +243,7 @@ namespace VSAndLightningCalKitFileMaker.Lightning.Edit
       this.l1UnitsLabel.Name = "l1UnitsLabel";
       this.l1UnitsLabel.Size = new System.Drawing.Size(28, 13);
       this.l1UnitsLabel.TabIndex = 35;
-      this.l1UnitsLabel.Text = "e-27";
+      this.l1UnitsLabel.Text = "e-24";
       // 
       // l2Label
       // 
@@ -261,7 +261,7 @@ namespace VSAndLightningCalKitFileMaker.Lightning.Edit
       this.l0UnitsLabel.Name = "l0UnitsLabel";
       this.l0UnitsLabel.Size = new System.Drawing.Size(28, 13);
       this.l0UnitsLabel.TabIndex = 34;
-      this.l0UnitsLabel.Text = "e-15";
+      this.l0UnitsLabel.Text = "e-12";
       // 
       // offsetUnitsLabel
       // 

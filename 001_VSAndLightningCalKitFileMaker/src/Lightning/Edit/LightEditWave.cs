@@ -73,10 +73,11 @@ namespace VSAndLightningCalKitFileMaker.Lightning.Edit
                     VSAndLightningCalKitFileMaker.Properties.Settings.Default.SaveOptionChecked = false;
                 }
                 // Closing the create dialog too leaves the main form on OK; createKitForm is null
-                // when editing.
+                // when editing. It is disabled under this dialog (mono ignores Close() then), so
+                // its DialogResult ends it.
                 if (createKitForm != null)
                 {
-                    createKitForm.Close();
+                    createKitForm.DialogResult = DialogResult.Cancel;
                 }
                 Close();
             }

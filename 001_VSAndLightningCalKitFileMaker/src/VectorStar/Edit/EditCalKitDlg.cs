@@ -58,10 +58,11 @@ namespace VSAndLightningCalKitFileMaker.VectorStar.Edit
             {
                // Every page's editor commits before the serial number is written. If any commit or
                // the serial number check throws, the remaining steps are skipped and the save
-               // below is not attempted.
-               foreach (TabPage tabPage in this.tabControl1.TabPages)
+               // below is not attempted. Mono raises FormClosing, which detaches the editors, as soon
+               // as the first editor sets DialogResult, so every page's editors are listed first.
+               foreach (var tabPageControls in this.tabControl1.TabPages.Cast<TabPage>().Select(tabPage => tabPage.Controls.Cast<object>().ToList()).ToList())
                {
-                  foreach (object control in tabPage.Controls)
+                  foreach (object control in tabPageControls)
                   {
                      if (control is BaseCalKitFileMakerControl)
                      {
