@@ -434,7 +434,7 @@ namespace VSAndLightningCalKitFileMaker.VectorStar.Edit
             //change calmethodcombobox.
             if (isUpdateCal)
             {
-                // SOLT and SOLS are replaced by SSLT for waveguide; any other previous method is
+                // SOLT and SOLR are replaced by SSLT for waveguide; any other previous method is
                 // kept as it was.
                 if (calmethod == CalMethod.SOLT || calmethod == CalMethod.SOLR)
                 {
@@ -465,7 +465,7 @@ namespace VSAndLightningCalKitFileMaker.VectorStar.Edit
         private void selectCalKitComboBox_SelectedIndexChanged(object sender, EventArgs e)
         {
             // Saving is enabled by default and turned off only by the microstrip and waveguide
-            // SOLT/SOLS branches below.
+            // SOLT/SOLR branches below.
             EnableDisableSave(true);
             switch (LineType)
             {
@@ -474,7 +474,7 @@ namespace VSAndLightningCalKitFileMaker.VectorStar.Edit
                     {
                         switch (CalMethod)
                         {
-                            // SOLT and SOLS share one connector set, so both decode through the
+                            // SOLT and SOLR share one connector set, so both decode through the
                             // SOLX table.
                             case CalMethod.SOLT:
                             case CalMethod.SOLR:
@@ -523,7 +523,7 @@ namespace VSAndLightningCalKitFileMaker.VectorStar.Edit
                             case CalMethod.SOLT:
                             case CalMethod.SOLR:
                                 SOLXWaveguideId = ConnectorList.DecodeWaveguideSOLX(selectCalKitComboBox.SelectedIndex);
-                                // Waveguide SOLT and SOLS kits also disable saving and leave
+                                // Waveguide SOLT and SOLR kits also disable saving and leave
                                 // ConnetorId unchanged, like microstrip.
                                 EnableDisableSave(false);
                                 break;
@@ -750,7 +750,7 @@ namespace VSAndLightningCalKitFileMaker.VectorStar.Edit
 
         /// <summary>
         /// Maps a coaxial SSLT connector to the common connector id; unlisted values give
-        /// ANT_7_ISO.
+        /// W1Conn.
         /// </summary>
         private ConnectorId EncodeSSLTId(SSLTConnectorId SSLTId)
         {
@@ -832,7 +832,7 @@ namespace VSAndLightningCalKitFileMaker.VectorStar.Edit
 
         /// <summary>
         /// Maps a coaxial SSST connector to the common connector id; unlisted values give
-        /// ANT_7_ISO.
+        /// W1Conn.
         /// </summary>
         private ConnectorId EncodeSSSTId(SSSTConnectorId SSSTId)
         {
@@ -996,8 +996,8 @@ namespace VSAndLightningCalKitFileMaker.VectorStar.Edit
         }
 
         /// <summary>
-        /// Waveguide SSST has only user-defined kits, so every value maps to a USER_DEFINED id, and
-        /// unlisted values give USER_DEFINED1.
+        /// Waveguide SSST has only user-defined kits, so every value maps to a UserDefined id, and
+        /// unlisted values give UserDefined1.
         /// </summary>
         private ConnectorId EncodeWaveguideSSSTId(SSSTWaveGuideKitId SSSTId)
         {

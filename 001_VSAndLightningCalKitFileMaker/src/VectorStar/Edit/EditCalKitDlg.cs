@@ -118,8 +118,8 @@ namespace VSAndLightningCalKitFileMaker.VectorStar.Edit
 
       /// <summary>
       /// Writes the edited serial number into the kit selected by LineType and CalMethod. Coax and
-      /// Microstrip kits are keyed through GetAppropriateConnectorId. CoPlanar uses the raw id into
-      /// the Microstrip table. Waveguide uses the separate waveguide ids.
+      /// Non-Dispersive kits are keyed through GetAppropriateConnectorId. Microstrip uses the raw id
+      /// into the Microstrip table. Waveguide uses the separate waveguide ids.
       /// </summary>
       private void SendSerialNumbertoMT()
       {
@@ -138,8 +138,8 @@ namespace VSAndLightningCalKitFileMaker.VectorStar.Edit
                {
                   case VSEnum.CalMethod.SOLT:
                   case VSEnum.CalMethod.SOLR:
-                     // CoPlanar reaches the else branch, because it shares the outer case with
-                     // Coax and Microstrip.
+                     // Microstrip reaches the else branch, because it shares the outer case with
+                     // Coax and Non-Dispersive.
                      if (LineType == VSEnum.LineType.Coaxial || LineType == VSEnum.LineType.NonDispersive)
                      {
                         (VSReadWrite.vsCalKitAccess.CalKitAccess.SOLXCoaxKits[VSReadWrite.GetAppropriateConnectorId(parent.SOLXId)] as ICalKit).SerialNumber = serialNumberPE.Text;
@@ -237,7 +237,7 @@ namespace VSAndLightningCalKitFileMaker.VectorStar.Edit
          this.calKitFemale = new BaseCalKitFileMakerControl();
          SetDefaultDlgVisibility(isStandardCalKit);
 
-         // These defaults hold for Coax and Microstrip. CoPlanar and some Waveguide methods turn
+         // These defaults hold for Coax and Non-Dispersive. Microstrip and some Waveguide methods turn
          // them off below.
          restoreToDefaultAvail = true;
          saveEnabled = true;
@@ -247,7 +247,7 @@ namespace VSAndLightningCalKitFileMaker.VectorStar.Edit
             case VSEnum.LineType.Coaxial:
             case VSEnum.LineType.NonDispersive:
             case VSEnum.LineType.Microstrip:
-               // CoPlanar shows a single page, cannot be saved to a file and has no factory
+               // Microstrip shows a single page, cannot be saved to a file and has no factory
                // restore.
                if (LineType == VSEnum.LineType.Microstrip)
                {
