@@ -511,7 +511,6 @@ namespace VSAndLightningCalKitFileMaker.VectorStar.Edit
          else
          {
             this.tabControl1.Appearance = TabAppearance.Normal;
-            this.tabControl1.ItemSize = new System.Drawing.Size(0, 0);
             this.tabControl1.SizeMode = TabSizeMode.Normal;
          }
       }
