@@ -188,7 +188,10 @@ namespace CalKitFileMaker.Tests
                 Edit(dlg, edit =>
                 {
                     Set(edit, "connectorLabelPE", "Lab SOLT");
-                    Set(edit, "serialNumberPE", "SN42");
+                    Set(edit, "serialNumberPE", "SNX42");
+                    // Entering the box again clears only the placeholder, not a serial with an X.
+                    var serial = ((SerialNumberControl)Find(edit, "serialNumberPE")).Controls.Find("serialNumberPE", false)[0];
+                    typeof(Control).GetMethod("OnEnter", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(serial, new object[] { EventArgs.Empty });
                     var male = Page(edit, 1);
                     Set(male, "shortInductance0PE", 3);
                     On<ConvertpsTOmmDlg>(() => RaiseClick(Find(male, "psToMMPictureBox3")), convert =>
@@ -219,14 +222,14 @@ namespace CalKitFileMaker.Tests
             });
 
             var kit = Kits.SOLXCoaxKits[VSReadWrite.GetAppropriateConnectorId(SOLXConnectorId.CoaxStartV1UserDefined)];
-            Assert.Equal("SN42", kit.SerialNumber);
+            Assert.Equal("SNX42", kit.SerialNumber);
             Near(3e-12, kit.MaleModel.ShortModel.Inductance0);
             Assert.Equal(0.015, kit.MaleModel.ShortModel.Length, 12);
             Assert.Equal("SH1", kit.MaleModel.ShortModel.SerialNumber);
             Near(2e-12, kit.MaleModel.LoadModel1.Length1);
             Near(6e-15, kit.MaleModel.LoadModel1.Capacitance);
             Near(4e-15, kit.FemaleModel.OpenModel.Capacitance0);
-            Assert.Equal(new[] { "Lab SOLT", "SN42", "15", "Short (SN SH1)", "4" }, shown);
+            Assert.Equal(new[] { "Lab SOLT", "SNX42", "15", "Short (SN SH1)", "4" }, shown);
         }
 
         [Fact]

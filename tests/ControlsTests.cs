@@ -1,7 +1,9 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using CalKitFileMakerControls;
 using VSCalKitAppManager;
@@ -122,6 +124,28 @@ namespace CalKitFileMaker.Tests
             Assert.Equal(75, kit.FemaleModel.LoadModel2.LineImped);
             Assert.Equal(0.005, kit.FemaleModel.OpenModel.Length);
             Assert.Equal(0, kit.FemaleModel.OpenModel.Capacitance0);
+
+            // Under a comma-decimal culture the page keeps the stored values and takes a typed "1,5" as 1.5.
+            var culture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+            try
+            {
+                var page = new UserDefineSOLLControl { ConnectorId = id };
+                using (Open(LineType.Coaxial, CalMethod.SOLT, kit, page))
+                {
+                    var box = (TextBox)Box(page, "openCapacitance0PE");
+                    box.SelectAll();
+                    box.SelectedText = "1,5";
+                    typeof(Control).GetMethod("OnLeave", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(box, new object[] { EventArgs.Empty });
+                    Assert.Empty(Commit(page));
+                }
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = culture;
+            }
+            Assert.Equal(2.5e-12, kit.MaleModel.ShortModel.Inductance0);
+            Assert.Equal(1.5e-15, kit.MaleModel.OpenModel.Capacitance0);
         }
 
         [Fact]
@@ -301,6 +325,10 @@ namespace CalKitFileMaker.Tests
                 });
                 Assert.Equal("7", Box(page, "load1LineLengthPE").Text);
                 Assert.Equal("6", Box(page, "load1CapacitancePE").Text);
+                // A refused label keeps the entered terms for the next commit.
+                host.ConnectorLabelText = "SMA";
+                Assert.Single(Commit(page));
+                host.ConnectorLabelText = kit.Label;
                 Commit(page);
             }
             Assert.Equal(0.015, kit.MaleModel.ShortModel.Length);

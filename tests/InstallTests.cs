@@ -227,6 +227,25 @@ namespace CalKitFileMaker.Tests
                 Assert.DoesNotContain(seen, s => s.Contains("Load completed"));
 
                 Assert.Contains(LoadThroughMenu(main, good, install), s => s.Contains("Load completed"));
+
+                // A file gone by the time Apply is pressed gives the error and leaves the user-slot dialog open.
+                string gone = Write("gone.ccf", Kit("Lab kit", SsltGroup("MaleDevices", 1) + SsltGroup("FemaleDevices", 2)));
+                bool stayedOpen = false;
+                seen = LoadThroughMenu(main, gone, form =>
+                {
+                    if (!(form is InstallCalKit3Dlg)) return false;
+                    form.BeginInvoke((Action)(() =>
+                    {
+                        Fill(form, "ssltRadioButton", 5, "Gone kit");
+                        File.Delete(gone);
+                        ((Button)Find(form, "applyButton")).PerformClick();
+                        stayedOpen = form.Visible;
+                        if (stayedOpen) ((Button)Find(form, "cancelButton")).PerformClick();
+                    }));
+                    return true;
+                });
+                Assert.True(stayedOpen);
+                Assert.Contains(seen, s => s.Contains("Failed to read"));
             }
             Assert.Equal(52, Kits.SMAKit.FemaleModel.LoadModel1.Resistance);
         }

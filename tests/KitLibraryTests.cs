@@ -1,5 +1,8 @@
 using System;
 using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
 using VSCalKitAppManager;
 using VSCalParams;
@@ -33,6 +36,12 @@ namespace CalKitFileMaker.Tests
             return FilePath(name);
         }
 
+        /// <summary>The reader has let go of the file: it opens for writing with no sharing.</summary>
+        public static void Released(string file)
+        {
+            using (new FileStream(file, FileMode.Open, FileAccess.ReadWrite, FileShare.None)) { }
+        }
+
         [Fact]
         public void SmaFileLoadsIntoTheBuiltInSmaKit()
         {
@@ -42,7 +51,8 @@ namespace CalKitFileMaker.Tests
             string file = Write("sma.ccf", Kit("SMA", group("MaleDevices", 1) + group("FemaleDevices", 2)));
 
             Assert.Equal(ConnectorId.SMA, rw.readXMLConnectorType(file));
-            rw.loadXMLDataIntoKit(file, ConnectorId.SMA, true);
+            Assert.Empty(Modal.Run(() => rw.loadXMLDataIntoKit(file, ConnectorId.SMA, false)));
+            Released(file);
 
             var kit = Kits.SMAKit;
             Assert.Equal("K123", kit.SerialNumber);
@@ -63,7 +73,8 @@ namespace CalKitFileMaker.Tests
             string file = Write("w1.ccf", Kit("W1-Conn", group("MaleDevices", 1) + group("FemaleDevices", 2)));
 
             Assert.Equal(ConnectorId.W1Conn, rw.readXMLConnectorType(file));
-            rw.loadXMLDataIntoKit(file, ConnectorId.W1Conn, true);
+            Assert.Empty(Modal.Run(() => rw.loadXMLDataIntoKit(file, ConnectorId.W1Conn, false)));
+            Released(file);
 
             var solx = Kits.SOLXCoaxKits[SOLXCoaxialConnectorId.CoaxW1Conn];
             var ssst = Kits.SSSTCoaxKits[SSSTCoaxialConnectorId.CoaxW1];
@@ -81,7 +92,8 @@ namespace CalKitFileMaker.Tests
                 "<Load><Resistance>49</Resistance><Inductance>3E-12</Inductance></Load><OffsetLength1>0.0003</OffsetLength1><OffsetLength2>0.0006</OffsetLength2>"));
 
             Assert.Equal(ConnectorId.WR10, rw.readXMLConnectorType(file));
-            rw.loadXMLDataIntoKit(file, ConnectorId.WR10, true);
+            Modal.Run(() => rw.loadXMLDataIntoKit(file, ConnectorId.WR10, false));
+            Released(file);
 
             var kit = Kits.SSLTWaveGuideKits[SSLTWaveGuideKitId.WR10];
             Assert.Equal("K123", kit.SerialNumber);
@@ -95,13 +107,17 @@ namespace CalKitFileMaker.Tests
         public void FilesLoadIntoUserDefinedSlotsUnderTheGivenLabel()
         {
             string group(string g, double k) => $"<{g}>" + Load("BBLoad1", 50 + k) + Load("BBLoad2", 50) +
-                Short("OffsetShort1", k * 1e-12, 0.001) + Short("OffsetShort2", 0, 0.002) + $"</{g}>";
+                Short("OffsetShort1", k * 1e-12, 0.001) + Short("OffsetShort2", 0, 0.002) + Short("OffsetShort3", 0, k * 0.003) + $"</{g}>";
             string coax = Write("sslt.ccf", Kit("Lab kit", group("MaleDevices", 1) + group("FemaleDevices", 2)));
             string wave = Write("ssst.ccf", Kit("Lab WG", "<CutOffFreq>1E9</CutOffFreq><OffsetLength1>0.1</OffsetLength1><OffsetLength2>0.2</OffsetLength2><OffsetLength3>0.3</OffsetLength3>"));
 
             Assert.Equal(ConnectorId.UserDefined1, rw.readXMLConnectorType(coax));
             Modal.Run(() => Assert.True(rw.readSingleXMLFile(coax, "Lab kit", LineType.Coaxial, CalMethod.SSLT, ConnectorId.UserDefined3)));
+            Released(coax);
             Modal.Run(() => Assert.True(rw.readSingleXMLFile(wave, "Lab WG", LineType.Waveguide, CalMethod.SSST, ConnectorId.StartV2Kit)));
+            Released(wave);
+            Modal.Run(() => Assert.True(rw.readSingleXMLFile(coax, "Lab SSST", LineType.Coaxial, CalMethod.SSST, ConnectorId.UserDefined4)));
+            Released(coax);
 
             var kit = Kits.SSLTCoaxKits[VSReadWrite.GetAppropriateConnectorId(SSLTConnectorId.CoaxUserDefined3)];
             Assert.Equal("Lab kit", kit.Label);
@@ -110,6 +126,7 @@ namespace CalKitFileMaker.Tests
             var wg = Kits.SSSTWaveGuideKits[SSSTWaveGuideKitId.StartV2Kit];
             Assert.Equal("Lab WG", wg.Label);
             Assert.Equal(0.3, wg.Short3OffsetLength);
+            Assert.Equal(0.006, Kits.SSSTCoaxKits[VSReadWrite.GetAppropriateConnectorId(SSSTConnectorId.CoaxUserDefined4)].FemaleModel.ShortsModel[2].Length, 12);
         }
 
         [Fact]
@@ -129,7 +146,7 @@ namespace CalKitFileMaker.Tests
 
             Assert.Equal(ConnectorId.SMA, rw.readXMLConnectorType(file));
             Assert.Equal("RT-7", rw.readXMLSerialNumber(file));
-            rw.loadXMLDataIntoKit(file, ConnectorId.SMA, true);
+            Assert.Contains("Load completed", Assert.Single(Modal.Run(() => rw.loadXMLDataIntoKit(file, ConnectorId.SMA, true))));
             Assert.Equal("RT-7", kit.SerialNumber);
             Assert.Equal(3.25e-33, kit.MaleModel.ShortModel.Inductance2);
             Assert.Equal(4.5e-45, kit.FemaleModel.LoadModel2.Capacitance3);
@@ -171,6 +188,19 @@ namespace CalKitFileMaker.Tests
             Assert.Equal(48.4e9, back.SSLTWaveGuideKits[SSLTWaveGuideKitId.WR12].CutOffFreq);
             Assert.Same(back.GPC7Kit.MaleModel, back.GPC7Kit.FemaleModel);
             Assert.Equal(Kits.SOLXCoaxKits.Count, back.SOLXCoaxKits.Count);
+
+            // A load model stored without the length terms keeps its capacitance terms.
+            var load = Kits.SMAKit.MaleModel.LoadModel1;
+            load.Capacitance1 = 2e-27;
+            var full = new SerializationInfo(load.GetType(), new FormatterConverter());
+            load.GetType().GetMethod("GetObjectData").Invoke(load, new object[] { full, default(StreamingContext) });
+            var old = new SerializationInfo(load.GetType(), new FormatterConverter());
+            foreach (SerializationEntry entry in full)
+                if (!new[] { "L1", "L2", "L3" }.Contains(entry.Name)) old.AddValue(entry.Name, entry.Value, entry.ObjectType);
+            ILoadModel stored = null;
+            Modal.Run(() => stored = (ILoadModel)Activator.CreateInstance(load.GetType(), BindingFlags.NonPublic | BindingFlags.Instance, null,
+                new object[] { old, default(StreamingContext) }, null));
+            Assert.Equal(2e-27, stored.Capacitance1);
         }
 
         [Fact]

@@ -91,11 +91,12 @@ namespace CalKitFileMakerControls
             set
             {
                 // Empty or all-'\0' text is ignored and leaves the previous text and Value in
-                // place. Any other unparsable text becomes 0.
+                // place. Any other unparsable text becomes 0. Text is read and shown in the
+                // current culture, as the callers format and convert it.
                 if (value.Trim('\0').CompareTo("") != 0)
                 {
                     bool ret = double.TryParse(value, NumberStyles.Any,
-                      CultureInfo.InvariantCulture, out numValue);
+                      CultureInfo.CurrentCulture, out numValue);
                     if(!ret)
                     {
                         numValue = 0;
@@ -119,7 +120,7 @@ namespace CalKitFileMakerControls
             else
             {
                 bool ret = double.TryParse(Text, System.Globalization.NumberStyles.Any, 
-                            CultureInfo.InvariantCulture, out numValue);
+                            CultureInfo.CurrentCulture, out numValue);
                 if (!ret)
                 {
                     numValue = 0;
@@ -156,9 +157,9 @@ namespace CalKitFileMakerControls
         {
             get
             {
-                // Throws on empty text.
-                return int.Parse(this.Text, System.Globalization.NumberStyles.Any,
-                                CultureInfo.InvariantCulture);
+                // Throws on empty text; a fractional value is rounded to the nearest integer.
+                return Convert.ToInt32(double.Parse(this.Text, System.Globalization.NumberStyles.Any,
+                                CultureInfo.CurrentCulture));
             }
         }
 
@@ -172,7 +173,7 @@ namespace CalKitFileMakerControls
             get
             {
                 return decimal.Parse(this.Text, System.Globalization.NumberStyles.Any,
-                                    CultureInfo.InvariantCulture);
+                                    CultureInfo.CurrentCulture);
             }
         }
 

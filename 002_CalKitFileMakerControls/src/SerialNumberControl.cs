@@ -60,8 +60,8 @@ namespace CalKitFileMakerControls
         /// <param name="e"></param>
         private void serialNumberPE_Enter(object sender, EventArgs e)
         {
-            // Any X clears the whole box, including a typed serial that happens to contain X.
-            if (serialNumberPE.Text.Contains('X'))
+            // Only the placeholder is cleared; a typed serial that contains X is kept.
+            if (serialNumberPE.Text == DEFAULT_SERIAL)
             {
                 serialNumberPE.Text = "";
             }

@@ -270,7 +270,7 @@ namespace CalKitFileMakerControls
             this.SetComponentSerialNofromMT();
 
             // Hiding the second load also hides the break-frequency box, overriding what
-            // SetSlidingLoadBreakPointFreq set for these two connectors.
+            // SetSlidingLoadBreakPointFreq set for these two connectors; microstrip keeps it hidden.
             if (connectorId == VSConsts.SOLXConnectorId.CoaxW1Conn || 
                  connectorId == VSConsts.SOLXConnectorId.CoaxPoint8mmConn)
             {
@@ -281,7 +281,7 @@ namespace CalKitFileMakerControls
             else
             {
                 this.BBLoad2GroupBox.Visible = true;
-                this.breakPointFreqGrpBox.Visible = true;
+                this.breakPointFreqGrpBox.Visible = LineType != VSEnum.LineType.Microstrip;
                 isLoad2Visible = true;
             }
         }
@@ -325,13 +325,16 @@ namespace CalKitFileMakerControls
             {
                 this.updateThisForm();
             }
-            // The polynomial dialogs and loads are dropped after every commit, whether or not the
-            // label was accepted, so a later commit writes only the base coefficients until a
-            // dialog is opened again.
-            this.PolyLoad1Dlg = null;
-            this.PolyLoad2Dlg = null;
-            this.PolyLoad1 = null;
-            this.PolyLoad2 = null;
+            // The polynomial dialogs and loads are dropped once the values are written, so a later
+            // commit writes only the base coefficients until a dialog is opened again. A rejected
+            // label keeps them for the next try.
+            if (this.ParentFrm.DialogResult == DialogResult.OK)
+            {
+                this.PolyLoad1Dlg = null;
+                this.PolyLoad2Dlg = null;
+                this.PolyLoad1 = null;
+                this.PolyLoad2 = null;
+            }
         }
 
         private void validateLabel()
@@ -751,6 +754,7 @@ namespace CalKitFileMakerControls
 
                 this.UpdateModelGrpBoxText();
             }
+            slSrNoDlg.Dispose();
         }
 
         private void UpdateModelGrpBoxText()

@@ -17,6 +17,11 @@ namespace CalKitFileMakerControls
             {
                 components.Dispose();
             }
+            // The ps-to-mm dialog belongs to this control and goes with it.
+            if (disposing)
+            {
+                convertpsTOmmDlg.Dispose();
+            }
             base.Dispose(disposing);
         }
 

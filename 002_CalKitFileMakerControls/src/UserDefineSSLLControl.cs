@@ -290,7 +290,7 @@ namespace CalKitFileMakerControls
 
             SetComponentSerialNofromMT();
             // Runs after SetSlidingLoadBreakPointFreq, so for these ids the break-point group is
-            // hidden even on coax, overriding the visibility set there.
+            // hidden even on coax, overriding the visibility set there; microstrip keeps it hidden.
             if (connectorId == VSCalKitAppManager.VSConsts.SSLTConnectorId.CoaxW1 || connectorId == VSCalKitAppManager.VSConsts.SSLTConnectorId.CoaxPoint8mmConn)
             {
                 BBLoad2GroupBox.Visible = false;
@@ -300,7 +300,7 @@ namespace CalKitFileMakerControls
             else
             {
                 BBLoad2GroupBox.Visible = true;
-                breakPointFreqGrpBox.Visible = true;
+                breakPointFreqGrpBox.Visible = LineType != VSEnum.LineType.Microstrip;
                 isLoad2Visible = true;
             }      
         } // END OF INITIALIZATION
@@ -337,11 +337,14 @@ namespace CalKitFileMakerControls
                 updateThisForm();
             }
 
-            // reset the dialogue forms
-            PolyLoad1Dlg = null;
-            PolyLoad2Dlg = null;
-            PolyLoad1 = null;
-            PolyLoad2 = null;
+            // reset the dialogue forms once the values are written; a rejected label keeps them
+            if (ParentFrm.DialogResult == DialogResult.OK)
+            {
+                PolyLoad1Dlg = null;
+                PolyLoad2Dlg = null;
+                PolyLoad1 = null;
+                PolyLoad2 = null;
+            }
         }
 
         /// <summary>
@@ -766,6 +769,7 @@ namespace CalKitFileMakerControls
                 short2SrlNo = dlg.Short2SerialNo;
                 UpdateModelGrpBoxText();
             }
+            dlg.Dispose();
         }
 
         private void UpdateModelGrpBoxText()

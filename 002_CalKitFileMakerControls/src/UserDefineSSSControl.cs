@@ -414,6 +414,7 @@ namespace CalKitFileMakerControls
 
                 UpdateModelGrpBoxText();
             }
+            dlg.Dispose();
         }
 
         private void UpdateModelGrpBoxText()

@@ -87,6 +87,13 @@ namespace CalKitFileMakerControls
 
         public override void CommitChanges()
         {
+            // Every field is converted once before anything is written, so a bad value throws
+            // with the kit and its label unchanged.
+            foreach (TextBox box in new TextBox[] { slidingLoadFreqPE, openCapacitance0PE, openCapacitance1PE, openCapacitance2PE,
+                openCapacitance3PE, openOffsetLengthPE, cutoffFreqPE, shortOffsetLengthPE, loadInductancePE, loadResistancePE, dielectricPE })
+            {
+                Convert.ToDouble(box.Text);
+            }
             this.newLabel = ConnectorLabelText;
             // The label is checked only when it has changed, so an unchanged label never matches
             // itself in the duplicate list. A rejected label writes nothing and leaves
@@ -162,7 +169,7 @@ namespace CalKitFileMakerControls
             this.openCapacitance3PE.Visible = visible;
             this.openOffsetLengthLabel.Visible = visible;
             this.openOffsetLengthPE.Visible = visible;
-            this.psToMMPictureBox.Visible = visible;
+            this.psToMMPictureBox2.Visible = visible;
         }
 
         /// <summary>

@@ -74,6 +74,13 @@ namespace CalKitFileMakerControls
         /// </summary>
         public override void CommitChanges()
         {
+            // Every field is converted once before anything is written, so a bad value throws
+            // with the kit and its label unchanged.
+            foreach (TextBox box in new TextBox[] { slidingLoadFreqPE, cutoffFreqPE, short1OffsetLengthPE, short2OffsetLengthPE,
+                loadInductancePE, loadResistancePE, dielectricPE })
+            {
+                Convert.ToDouble(box.Text);
+            }
             newLabel = ConnectorLabelText;
             // Values are only written after a changed label passes validation; an unchanged label
             // skips the checks and writes straight away.

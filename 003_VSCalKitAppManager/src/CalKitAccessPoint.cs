@@ -104,21 +104,15 @@ namespace VSCalKitAppManager
                 this.w1Kit = (VSCalKitAccess.IW1Kit)info.GetValue("W1Kit",
                                                                typeof(W1RefModelKit));
                 // The 0.8 mm kit may be absent from the stream, as in streams written without it.
-                // A missing key falls back to a default kit instead of failing the whole load.
+                // A missing or unreadable entry falls back to a default kit instead of failing the
+                // whole load.
                 try
                 {
                     this.point8mmKit = (VSCalKitAccess.IPoint8mmKit)info.GetValue("Point8mmKit",
                                                                typeof(VSCalKitAccess.IPoint8mmKit));
-                }catch (System.Runtime.Serialization.SerializationException se)
+                }catch (System.Runtime.Serialization.SerializationException)
                 {
-                    // Detection relies on the exception message text. Any other
-                    // SerializationException is swallowed here and leaves point8mmKit null.
-                    if (se.Message.Contains("not found"))
-                    {
-
-                        point8mmKit = new Point8MMRefModelKit();
-                    }
-                    
+                    point8mmKit = new Point8MMRefModelKit();
                 }
                 
               
@@ -133,8 +127,8 @@ namespace VSCalKitAppManager
             }
         }
         /// <summary>
-        /// Writes every collection under a fixed key, including null ones. A failure is only shown
-        /// to the user, not rethrown, so the stream may be incomplete.
+        /// Writes every collection under a fixed key, including null ones. A failure is shown to
+        /// the user and rethrown, so the caller learns that the kits were not saved.
         /// </summary>
         void System.Runtime.Serialization.ISerializable.GetObjectData(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
         {
@@ -165,6 +159,7 @@ namespace VSCalKitAppManager
             catch (System.Exception e)
             {
                 MessageBox.Show("Error in GetObjectData of CalKitAccessPoint: " + e.Message, "VectorStar Cal Kit Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                throw;
             }
         }
         #endregion

@@ -107,16 +107,16 @@ namespace VSCalKitAppManager
                 capacitance = info.GetDouble("Capacitance");
                 // If the inner block fails, the values read before the failure are kept and the
                 // rest stay at 0. The dialog still appears, but deserialization continues. The
-                // order matters here, because the L1..L3 keys are read before the capacitance
-                // keys.
+                // keys are read in the order GetObjectData writes them, capacitances before the
+                // L1..L3 lengths, so data without the length keys keeps its capacitances.
                 try
                 {
-                    length1 = info.GetDouble("L1");
-                    length2 = info.GetDouble("L2");
-                    length3 = info.GetDouble("L3");
                     capacitance1 = info.GetDouble("Capacitance1");
                     capacitance2 = info.GetDouble("Capacitance2");
                     capacitance3 = info.GetDouble("Capacitance3");
+                    length1 = info.GetDouble("L1");
+                    length2 = info.GetDouble("L2");
+                    length3 = info.GetDouble("L3");
                 }
                 catch (Exception ex)
                 {

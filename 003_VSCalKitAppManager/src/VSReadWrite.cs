@@ -156,7 +156,7 @@ namespace VSCalKitAppManager
             catch (Exception ex)
             {
                 MessageBox.Show("Failed to read: " + ex.Message, "Load Cal Kit Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                return true;
+                return false;
             }
         }
 
@@ -309,8 +309,8 @@ namespace VSCalKitAppManager
                         throw new Exception("Connector Type Not Recognized.");
                 }
 
-                // The completion box appears only when this flag is false.
-                if (!isShowLoadCompleteMsgBox)
+                // The completion box appears only when this flag is true.
+                if (isShowLoadCompleteMsgBox)
                 {
                     MessageBox.Show("Load completed", "Cal Kit Load Information", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
@@ -383,45 +383,51 @@ namespace VSCalKitAppManager
             bool isW1Kit = false;
             bool isSMA = false;
 
-            // A fresh reader per call starts at the top of the file. The reader is not closed in
-            // this method.
+            // A fresh reader per call starts at the top of the file; it is closed when the call ends.
             XmlTextReader r = new XmlTextReader(filename);
             r.XmlResolver = null;
-            r.ReadToFollowing("CalKit");
+            try
+            {
+                r.ReadToFollowing("CalKit");
 
-            // Attribute index 2 is connType. The three strings match the spellings that
-            // readXMLConnectorType maps to the W1 and 0.8 mm ids.
-            if (r.GetAttribute(2) == "W1-Conn" || r.GetAttribute(2) == "0.8 mm" || r.GetAttribute(2) == "0.8mm-Conn")
-            {
-                isW1Kit = true;
-            }
-            else if (r.GetAttribute(2) == "SMA")
-            {
-                isSMA = true;
-            }
-            else if (r.GetAttribute(2) == "GPC-7")
-            {
-                connectorSex = VSEnum.ConnectorSex.None;
-            }
+                // Attribute index 2 is connType. The three strings match the spellings that
+                // readXMLConnectorType maps to the W1 and 0.8 mm ids.
+                if (r.GetAttribute(2) == "W1-Conn" || r.GetAttribute(2) == "0.8 mm" || r.GetAttribute(2) == "0.8mm-Conn")
+                {
+                    isW1Kit = true;
+                }
+                else if (r.GetAttribute(2) == "SMA")
+                {
+                    isSMA = true;
+                }
+                else if (r.GetAttribute(2) == "GPC-7")
+                {
+                    connectorSex = VSEnum.ConnectorSex.None;
+                }
 
-            vsCalKitAccess.CalKitAccess.SOLXCoaxKits[GetAppropriateConnectorId(SOLXId)].SerialNumber
-                = r.GetAttribute(1);
+                vsCalKitAccess.CalKitAccess.SOLXCoaxKits[GetAppropriateConnectorId(SOLXId)].SerialNumber
+                    = r.GetAttribute(1);
 
-            ISOLXRefModel solxModel;
-            if (connectorSex == VSEnum.ConnectorSex.Male)
-            {
-                solxModel = vsCalKitAccess.CalKitAccess.SOLXCoaxKits[GetAppropriateConnectorId(SOLXId)].MaleModel;
-                updateISOLXModel(solxModel, "MaleDevices", r, isW1Kit, isSMA, filename);
+                ISOLXRefModel solxModel;
+                if (connectorSex == VSEnum.ConnectorSex.Male)
+                {
+                    solxModel = vsCalKitAccess.CalKitAccess.SOLXCoaxKits[GetAppropriateConnectorId(SOLXId)].MaleModel;
+                    updateISOLXModel(solxModel, "MaleDevices", r, isW1Kit, isSMA, filename);
+                }
+                else if (connectorSex == VSEnum.ConnectorSex.Female)
+                {
+                    solxModel = vsCalKitAccess.CalKitAccess.SOLXCoaxKits[GetAppropriateConnectorId(SOLXId)].FemaleModel;
+                    updateISOLXModel(solxModel, "FemaleDevices", r, isW1Kit, isSMA, filename);
+                }
+                else
+                {
+                    solxModel = vsCalKitAccess.CalKitAccess.SOLXCoaxKits[GetAppropriateConnectorId(SOLXId)].MaleModel;
+                    updateISOLXModel(solxModel, "Devices", r, isW1Kit, isSMA, filename);
+                }
             }
-            else if (connectorSex == VSEnum.ConnectorSex.Female)
+            finally
             {
-                solxModel = vsCalKitAccess.CalKitAccess.SOLXCoaxKits[GetAppropriateConnectorId(SOLXId)].FemaleModel;
-                updateISOLXModel(solxModel, "FemaleDevices", r, isW1Kit, isSMA, filename);
-            }
-            else
-            {
-                solxModel = vsCalKitAccess.CalKitAccess.SOLXCoaxKits[GetAppropriateConnectorId(SOLXId)].MaleModel;
-                updateISOLXModel(solxModel, "Devices", r, isW1Kit, isSMA, filename);
+                r.Close();
             }
         }
 
@@ -435,26 +441,33 @@ namespace VSCalKitAppManager
 
             XmlTextReader r = new XmlTextReader(filename);
             r.XmlResolver = null;
-            r.ReadToFollowing("CalKit");
-
-            if (r.GetAttribute(2) == "W1-Conn" || r.GetAttribute(2) == "0.8 mm" || r.GetAttribute(2) == "0.8mm-Conn")
+            try
             {
-                isW1Kit = true;
+                r.ReadToFollowing("CalKit");
+
+                if (r.GetAttribute(2) == "W1-Conn" || r.GetAttribute(2) == "0.8 mm" || r.GetAttribute(2) == "0.8mm-Conn")
+                {
+                    isW1Kit = true;
+                }
+
+                vsCalKitAccess.CalKitAccess.SSLTCoaxKits[GetAppropriateConnectorId(SSLTId)].SerialNumber =
+                    r.GetAttribute(1);
+
+                ISSLTRefModel ssltModel;
+                if (connectorSex == VSEnum.ConnectorSex.Male)
+                {
+                    ssltModel = vsCalKitAccess.CalKitAccess.SSLTCoaxKits[GetAppropriateConnectorId(SSLTId)].MaleModel;
+                    updateISSLTModel(ssltModel, "MaleDevices", r, isW1Kit, filename);
+                }
+                else
+                {
+                    ssltModel = vsCalKitAccess.CalKitAccess.SSLTCoaxKits[GetAppropriateConnectorId(SSLTId)].FemaleModel;
+                    updateISSLTModel(ssltModel, "FemaleDevices", r, isW1Kit, filename);
+                }
             }
-
-            vsCalKitAccess.CalKitAccess.SSLTCoaxKits[GetAppropriateConnectorId(SSLTId)].SerialNumber =
-                r.GetAttribute(1);
-
-            ISSLTRefModel ssltModel;
-            if (connectorSex == VSEnum.ConnectorSex.Male)
+            finally
             {
-                ssltModel = vsCalKitAccess.CalKitAccess.SSLTCoaxKits[GetAppropriateConnectorId(SSLTId)].MaleModel;
-                updateISSLTModel(ssltModel, "MaleDevices", r, isW1Kit, filename);
-            }
-            else
-            {
-                ssltModel = vsCalKitAccess.CalKitAccess.SSLTCoaxKits[GetAppropriateConnectorId(SSLTId)].FemaleModel;
-                updateISSLTModel(ssltModel, "FemaleDevices", r, isW1Kit, filename);
+                r.Close();
             }
         }
 
@@ -465,20 +478,27 @@ namespace VSCalKitAppManager
 
             XmlTextReader r = new XmlTextReader(filename);
             r.XmlResolver = null;
-            r.ReadToFollowing("CalKit");
-
-            vsCalKitAccess.CalKitAccess.SSSTCoaxKits[GetAppropriateConnectorId(SSSTId)].SerialNumber =
-                r.GetAttribute(1);
-
-            if (connectorSex == VSEnum.ConnectorSex.Male)
+            try
             {
-                ssstModel = vsCalKitAccess.CalKitAccess.SSSTCoaxKits[GetAppropriateConnectorId(SSSTId)].MaleModel;
-                updateISSSTModel(ssstModel, "MaleDevices", r);
+                r.ReadToFollowing("CalKit");
+
+                vsCalKitAccess.CalKitAccess.SSSTCoaxKits[GetAppropriateConnectorId(SSSTId)].SerialNumber =
+                    r.GetAttribute(1);
+
+                if (connectorSex == VSEnum.ConnectorSex.Male)
+                {
+                    ssstModel = vsCalKitAccess.CalKitAccess.SSSTCoaxKits[GetAppropriateConnectorId(SSSTId)].MaleModel;
+                    updateISSSTModel(ssstModel, "MaleDevices", r);
+                }
+                else
+                {
+                    ssstModel = vsCalKitAccess.CalKitAccess.SSSTCoaxKits[GetAppropriateConnectorId(SSSTId)].FemaleModel;
+                    updateISSSTModel(ssstModel, "FemaleDevices", r);
+                }
             }
-            else
+            finally
             {
-                ssstModel = vsCalKitAccess.CalKitAccess.SSSTCoaxKits[GetAppropriateConnectorId(SSSTId)].FemaleModel;
-                updateISSSTModel(ssstModel, "FemaleDevices", r);
+                r.Close();
             }
         }
 
@@ -486,13 +506,13 @@ namespace VSCalKitAppManager
             VSEnum.ConnectorSex connectorSex, VSConsts.SOLXCoaxialConnectorId solxId,
             VSConsts.SSSTCoaxialConnectorId ssstId)
         {
+            XmlTextReader r = new XmlTextReader(filename);
+            r.XmlResolver = null;
             try
             {
                 ISOLXRefModel solxModel;
                 ISSSTRefModel ssstModel;
 
-                XmlTextReader r = new XmlTextReader(filename);
-                r.XmlResolver = null;
                 r.ReadToFollowing("CalKit");
 
                 // One serial number from the file is copied into both the SOLX and SSST kits for
@@ -522,6 +542,10 @@ namespace VSCalKitAppManager
             catch (Exception)
             {
                 throw new ApplicationException("Failed to load the Cal Kit file. File may be corrupt");
+            }
+            finally
+            {
+                r.Close();
             }
         }
 
@@ -574,6 +598,10 @@ namespace VSCalKitAppManager
             {
                 throw new ApplicationException("Failed to load the Cal Kit file. Please verify the parameters selected and try again.");
             }
+            finally
+            {
+                r.Close();
+            }
         }
 
         /// <summary>
@@ -615,6 +643,10 @@ namespace VSCalKitAppManager
             catch (Exception)
             {
                 throw new ApplicationException("Failed to load the Cal Kit file. Please verify the parameters selected and try again.");
+            }
+            finally
+            {
+                r.Close();
             }
         }
 

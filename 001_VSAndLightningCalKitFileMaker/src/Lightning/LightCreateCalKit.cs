@@ -76,11 +76,11 @@ namespace VSAndLightningCalKitFileMaker.Lightning
             short discont = -1;
             bool compFound = false;
 
-            // The warning does not return, so the search below still runs with index -1.
             if (connectorGeomComboBox.SelectedIndex == -1)
             {
                 MessageBox.Show("Please select connector geometry.",
                     "Create Cal Kit Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
             }
 
             // A disabled radio button keeps its Checked state, so gender and discontinuity are
@@ -127,8 +127,13 @@ namespace VSAndLightningCalKitFileMaker.Lightning
                     compFound = true;
                 }
             }
-            // If nothing matches, index ends at Length and this stores Length - 1, the last table
-            // entry, not -1.
+            // A selection that matches no table entry opens no edit dialog.
+            if (!compFound)
+            {
+                MessageBox.Show("Please select port gender and discontinuity.",
+                    "Create Cal Kit Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
             calKitForm.tempArrNdx = --index;
 
             if (calKitForm.compTypesArr[calKitForm.tempArrNdx].simpleType == 0)

@@ -18,7 +18,7 @@ namespace CalKitFileMakerControls.Forms
         {
             InitializeComponent();
 
-            dielectricConstantPE.Text = "1.0"; 
+            dielectricConstantPE.Text = "1"; 
         }
 
         protected override void OnLoad(EventArgs e)
@@ -27,7 +27,7 @@ namespace CalKitFileMakerControls.Forms
             // Inputs and the result are reset on every load because one dialog instance is reused
             // across openings.
             lenghInPsPE.Text = "0.0";
-            dielectricConstantPE.Text = "1.0";
+            dielectricConstantPE.Text = "1";
             lengthInMM = 0;
             lengthInMmPE.Text = "0.0";
         }

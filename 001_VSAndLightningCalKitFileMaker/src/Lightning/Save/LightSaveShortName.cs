@@ -57,10 +57,9 @@ namespace VSAndLightningCalKitFileMaker.Lightning.Save
                 if (calKitForm.compTypesArr[(int)calKitForm.CompArrNdx].geometry == CalKitFileMaker.ConnType.MM1)
                 {
                     lightSaveSSSTNum.setParent(this);
-                    lightSaveSSSTNum.ShowDialog();
 
-                    // The save dialog opens whatever result the number dialog returns.
-                    cancel = true;
+                    // The save dialog opens only when the number dialog is closed with OK.
+                    cancel = lightSaveSSSTNum.ShowDialog() == DialogResult.OK;
 
                     // Update the filename
                     fileName[11] = (char)(shortNum + '0');

@@ -233,6 +233,9 @@ namespace VSAndLightningCalKitFileMaker.VectorStar.Edit
          this.CalMethod = calMethod;
          bool hasTwoControls = true;
          this.isStandardCalKit = isStandardCalKit;
+         // The editors detached when the dialog last closed are released before new ones are made.
+         this.calKitMale?.Dispose();
+         this.calKitFemale?.Dispose();
          this.calKitMale = new BaseCalKitFileMakerControl();
          this.calKitFemale = new BaseCalKitFileMakerControl();
          SetDefaultDlgVisibility(isStandardCalKit);

@@ -59,7 +59,7 @@ namespace VSAndLightningCalKitFileMaker.VectorStar.Edit
             this.substrateDielectricPE.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             this.substrateDielectricPE.TextChanged += new System.EventHandler(this.Text_Changed);
             this.substrateDielectricPE.ZeroNotAllowed = true;
-            this.substrateDielectricPE.Minimum = 0.01;
+            this.substrateDielectricPE.Minimum = 0.9;
             // 
             // stripWidthPE
             // 

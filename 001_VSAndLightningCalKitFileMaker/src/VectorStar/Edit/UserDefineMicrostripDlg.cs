@@ -47,10 +47,10 @@ namespace VSAndLightningCalKitFileMaker.VectorStar.Edit
             oldLabel = kitLabelPE.Text;
 
             double cal_eff = calculateEffectiveDielectric(W, H, E);
-            // Exact double equality picks the mode: only a stored value that matches the
-            // recalculation bit for bit is treated as the recommended one, any other value shows
-            // as user defined.
-            if (cal_eff == eff)//see if the current effective diectric is the same as that calculated
+            // The stored value counts as the recommended one when it matches the recalculation to
+            // rounding (it was calculated from the mm values, this from the stored metres); any
+            // other value shows as user defined.
+            if (Math.Abs(cal_eff - eff) <= 1e-12 * Math.Abs(eff))//see if the current effective diectric is the same as that calculated
             {
                 recommendedDieletricRadioButton.Checked = true;
                 recommandDielectricValue.Text = Convert.ToString(eff);
@@ -71,8 +71,8 @@ namespace VSAndLightningCalKitFileMaker.VectorStar.Edit
             // W and H need only share a unit since only W/H enters; H of zero, or W of zero in 10
             // * H / W, gives infinity or NaN, which the zero-disallowing boxes are set to reject.
             double eff = 1.0 + 0.02040816326530612 * Math.Log((Math.Pow((W / H), 4.0) + Math.Pow((W / (52 * H)), 2.0)) / (Math.Pow((W / H), 4.0) + 0.432)) + 0.053475935828877004 * Math.Log(1 + Math.Pow((W / (18.1 * H)), 3));
-            // The 0.053 power of a negative base is NaN, so E must be at least 0.9; the dielectric
-            // box has a minimum of 0.01, which still lets 0.01 to 0.9 through.
+            // The 0.053 power of a negative base is NaN, so E must be at least 0.9, the dielectric
+            // box's minimum.
             double alpha = 0.564 * Math.Pow(((E - 0.9) / (E + 3)), 0.053);
             double eff_new = (E + 1) / 2 + (E - 1) / 2 * Math.Pow((1 + 10 * H / W), (-eff * alpha));
             return eff_new;

@@ -103,14 +103,14 @@ namespace VSAndLightningCalKitFileMaker.VectorStar.Install
         {
             try
             {
-                // Loads the kit data for the detected connector first; the third argument is false
-                // on this first call.
-                CalKitManager.loadXMLDataIntoKit(filename, ConnectorId, false);
-                // A V kit also loads the same file as a 2.4mm-V kit, passing true; this second
+                // Loads the kit data for the detected connector first; the third argument is true
+                // on this first call, so it shows the completion message.
+                CalKitManager.loadXMLDataIntoKit(filename, ConnectorId, true);
+                // A V kit also loads the same file as a 2.4mm-V kit, passing false; this second
                 // load runs only if the first one did not throw.
                 if (ConnectorId == VSConsts.ConnectorId.VConn)
                 {
-                    CalKitManager.loadXMLDataIntoKit(filename, VSConsts.ConnectorId.TwoPointFourV, true);
+                    CalKitManager.loadXMLDataIntoKit(filename, VSConsts.ConnectorId.TwoPointFourV, false);
                 }
             }
             catch (Exception ex)

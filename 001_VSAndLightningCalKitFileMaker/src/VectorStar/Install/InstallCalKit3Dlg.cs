@@ -259,10 +259,9 @@ namespace VSAndLightningCalKitFileMaker.VectorStar.Install
             }            
             catch (Exception e)
             {
-                 // A read failure is reported here, and the method still returns true, so the
-                 // caller closes the dialog.
+                 // A read failure is reported here and returns false, so the dialog stays open.
                  MessageBox.Show(this, e.Message, "Read Error", MessageBoxButtons.OK, MessageBoxIcon.Stop);
-                 return true;
+                 return false;
             }
         }
 
