@@ -138,7 +138,17 @@ namespace CalKitFileMaker.Tests
             kit.FemaleModel.LoadModel2.Capacitance3 = 4.5e-45;
             kit.MaleModel.ShortAngle = 0.75;
             string file = FilePath("out.ccf");
-            rw.WriteKitToXMLFile(LineType.Coaxial, CalMethod.SOLT, ConnectorId.SMA, file);
+            // Written on a comma-decimal system, the numbers still read back.
+            var culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
+            try
+            {
+                rw.WriteKitToXMLFile(LineType.Coaxial, CalMethod.SOLT, ConnectorId.SMA, file);
+            }
+            finally
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+            }
 
             kit.RestoreFactoryCoef();
             kit.SerialNumber = "other";

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Xml;
 using System.Windows.Forms;
 
@@ -1990,21 +1991,21 @@ namespace VSCalKitAppManager
                     vsCalKitAccess.CalKitAccess.SSLTWaveGuideKits[SSLTWaveguideId].SerialNumber.ToString());
                 w.WriteAttributeString("connType", vsCalKitAccess.CalKitAccess.SSLTWaveGuideKits[SSLTWaveguideId].Label);
                 w.WriteElementString("CutOffFreq",
-                    vsCalKitAccess.CalKitAccess.SSLTWaveGuideKits[SSLTWaveguideId].CutOffFreq.ToString());
+                    vsCalKitAccess.CalKitAccess.SSLTWaveGuideKits[SSLTWaveguideId].CutOffFreq.ToString(CultureInfo.InvariantCulture));
                 // Readers of waveguide files skip this element. It is written so the file follows
                 // the same layout as the coaxial kits.
                 WriteSlidingLoadBreakPointFreq(vsCalKitAccess.CalKitAccess.SSLTWaveGuideKits[SSLTWaveguideId].SlidingLoadMinFreq, w);
                 w.WriteStartElement("Load");
                 w.WriteElementString("Resistance",
-                    vsCalKitAccess.CalKitAccess.SSLTWaveGuideKits[SSLTWaveguideId].LoadModel.Resistance.ToString());
+                    vsCalKitAccess.CalKitAccess.SSLTWaveGuideKits[SSLTWaveguideId].LoadModel.Resistance.ToString(CultureInfo.InvariantCulture));
                 w.WriteElementString("Inductance",
-                    vsCalKitAccess.CalKitAccess.SSLTWaveGuideKits[SSLTWaveguideId].LoadModel.Inductance.ToString());
+                    vsCalKitAccess.CalKitAccess.SSLTWaveGuideKits[SSLTWaveguideId].LoadModel.Inductance.ToString(CultureInfo.InvariantCulture));
                 // This closes Load before the offset lengths, which sit directly under CalKit.
                 w.WriteEndElement();
                 w.WriteElementString("OffsetLength1",
-                    vsCalKitAccess.CalKitAccess.SSLTWaveGuideKits[SSLTWaveguideId].Short1OffsetLength.ToString());
+                    vsCalKitAccess.CalKitAccess.SSLTWaveGuideKits[SSLTWaveguideId].Short1OffsetLength.ToString(CultureInfo.InvariantCulture));
                 w.WriteElementString("OffsetLength2",
-                    vsCalKitAccess.CalKitAccess.SSLTWaveGuideKits[SSLTWaveguideId].Short2OffsetLength.ToString());
+                    vsCalKitAccess.CalKitAccess.SSLTWaveGuideKits[SSLTWaveguideId].Short2OffsetLength.ToString(CultureInfo.InvariantCulture));
                 // This closes CalKit.
                 w.WriteEndElement();
                 w.WriteEndDocument();
@@ -2025,13 +2026,13 @@ namespace VSCalKitAppManager
                     vsCalKitAccess.CalKitAccess.SSSTWaveGuideKits[SSSTWaveguideId].SerialNumber.ToString());
                 w.WriteAttributeString("connType", vsCalKitAccess.CalKitAccess.SSSTWaveGuideKits[SSSTWaveguideId].Label);
                 w.WriteElementString("CutOffFreq",
-                    vsCalKitAccess.CalKitAccess.SSSTWaveGuideKits[SSSTWaveguideId].CutOffFreq.ToString());
+                    vsCalKitAccess.CalKitAccess.SSSTWaveGuideKits[SSSTWaveguideId].CutOffFreq.ToString(CultureInfo.InvariantCulture));
                 w.WriteElementString("OffsetLength1",
-                    vsCalKitAccess.CalKitAccess.SSSTWaveGuideKits[SSSTWaveguideId].Short1OffsetLength.ToString());
+                    vsCalKitAccess.CalKitAccess.SSSTWaveGuideKits[SSSTWaveguideId].Short1OffsetLength.ToString(CultureInfo.InvariantCulture));
                 w.WriteElementString("OffsetLength2",
-                    vsCalKitAccess.CalKitAccess.SSSTWaveGuideKits[SSSTWaveguideId].Short2OffsetLength.ToString());
+                    vsCalKitAccess.CalKitAccess.SSSTWaveGuideKits[SSSTWaveguideId].Short2OffsetLength.ToString(CultureInfo.InvariantCulture));
                 w.WriteElementString("OffsetLength3",
-                    vsCalKitAccess.CalKitAccess.SSSTWaveGuideKits[SSSTWaveguideId].Short3OffsetLength.ToString());
+                    vsCalKitAccess.CalKitAccess.SSSTWaveGuideKits[SSSTWaveguideId].Short3OffsetLength.ToString(CultureInfo.InvariantCulture));
                 w.WriteEndElement();
                 w.WriteEndDocument();
             }
@@ -2064,7 +2065,7 @@ namespace VSCalKitAppManager
             // OffsetAngle goes after Open, which is where updateISOLXModel looks for it.
             if (isSMA)
             {
-                tw.WriteElementString("OffsetAngle", solxModel.ShortAngle.ToString());
+                tw.WriteElementString("OffsetAngle", solxModel.ShortAngle.ToString(CultureInfo.InvariantCulture));
             }
             tw.WriteEndElement();
         }
@@ -2194,20 +2195,20 @@ namespace VSCalKitAppManager
             tw.WriteStartElement(elementName);
             // serialNum is the only attribute, so readers find it at index 0.
             tw.WriteAttributeString("serialNum", this.LoadModel.SerialNumber.ToString());
-            tw.WriteElementString("Resistance", this.LoadModel.Resistance.ToString());
-            tw.WriteElementString("Impedance", this.LoadModel.LineImped.ToString());
-            tw.WriteElementString("length0", this.LoadModel.Length.ToString());
-            tw.WriteElementString("length1", this.LoadModel.Length1.ToString());
-            tw.WriteElementString("length2", this.LoadModel.Length2.ToString());
-            tw.WriteElementString("length3", this.LoadModel.Length3.ToString());
-            tw.WriteElementString("C0", this.LoadModel.Capacitance.ToString());
-            tw.WriteElementString("C1", this.LoadModel.Capacitance1.ToString());
-            tw.WriteElementString("C2", this.LoadModel.Capacitance2.ToString());
-            tw.WriteElementString("C3", this.LoadModel.Capacitance3.ToString());
-            tw.WriteElementString("L0", this.LoadModel.Inductance0.ToString());
-            tw.WriteElementString("L1", this.LoadModel.Inductance1.ToString());
-            tw.WriteElementString("L2", this.LoadModel.Inductance2.ToString());
-            tw.WriteElementString("L3", this.LoadModel.Inductance3.ToString());
+            tw.WriteElementString("Resistance", this.LoadModel.Resistance.ToString(CultureInfo.InvariantCulture));
+            tw.WriteElementString("Impedance", this.LoadModel.LineImped.ToString(CultureInfo.InvariantCulture));
+            tw.WriteElementString("length0", this.LoadModel.Length.ToString(CultureInfo.InvariantCulture));
+            tw.WriteElementString("length1", this.LoadModel.Length1.ToString(CultureInfo.InvariantCulture));
+            tw.WriteElementString("length2", this.LoadModel.Length2.ToString(CultureInfo.InvariantCulture));
+            tw.WriteElementString("length3", this.LoadModel.Length3.ToString(CultureInfo.InvariantCulture));
+            tw.WriteElementString("C0", this.LoadModel.Capacitance.ToString(CultureInfo.InvariantCulture));
+            tw.WriteElementString("C1", this.LoadModel.Capacitance1.ToString(CultureInfo.InvariantCulture));
+            tw.WriteElementString("C2", this.LoadModel.Capacitance2.ToString(CultureInfo.InvariantCulture));
+            tw.WriteElementString("C3", this.LoadModel.Capacitance3.ToString(CultureInfo.InvariantCulture));
+            tw.WriteElementString("L0", this.LoadModel.Inductance0.ToString(CultureInfo.InvariantCulture));
+            tw.WriteElementString("L1", this.LoadModel.Inductance1.ToString(CultureInfo.InvariantCulture));
+            tw.WriteElementString("L2", this.LoadModel.Inductance2.ToString(CultureInfo.InvariantCulture));
+            tw.WriteElementString("L3", this.LoadModel.Inductance3.ToString(CultureInfo.InvariantCulture));
             tw.WriteEndElement();
         }
 
@@ -2219,12 +2220,12 @@ namespace VSCalKitAppManager
         {
             tw.WriteStartElement(elementName);
             tw.WriteAttributeString("serialNum", shortModel.SerialNumber.ToString());
-            tw.WriteElementString("L0", shortModel.Inductance0.ToString());
-            tw.WriteElementString("L1", shortModel.Inductance1.ToString());
-            tw.WriteElementString("L2", shortModel.Inductance2.ToString());
-            tw.WriteElementString("L3", shortModel.Inductance3.ToString());
+            tw.WriteElementString("L0", shortModel.Inductance0.ToString(CultureInfo.InvariantCulture));
+            tw.WriteElementString("L1", shortModel.Inductance1.ToString(CultureInfo.InvariantCulture));
+            tw.WriteElementString("L2", shortModel.Inductance2.ToString(CultureInfo.InvariantCulture));
+            tw.WriteElementString("L3", shortModel.Inductance3.ToString(CultureInfo.InvariantCulture));
 
-            tw.WriteElementString("OffsetLength", shortModel.Length.ToString());
+            tw.WriteElementString("OffsetLength", shortModel.Length.ToString(CultureInfo.InvariantCulture));
             tw.WriteEndElement();
         }
 
@@ -2236,11 +2237,11 @@ namespace VSCalKitAppManager
         {
             tw.WriteStartElement(elementName);
             tw.WriteAttributeString("serialNum", this.OpenModel.SerialNumber.ToString());
-            tw.WriteElementString("C0", this.OpenModel.Capacitance0.ToString());
-            tw.WriteElementString("C1", this.OpenModel.Capacitance1.ToString());
-            tw.WriteElementString("C2", this.OpenModel.Capacitance2.ToString());
-            tw.WriteElementString("C3", this.OpenModel.Capacitance3.ToString());
-            tw.WriteElementString("OffsetLength", this.OpenModel.Length.ToString());
+            tw.WriteElementString("C0", this.OpenModel.Capacitance0.ToString(CultureInfo.InvariantCulture));
+            tw.WriteElementString("C1", this.OpenModel.Capacitance1.ToString(CultureInfo.InvariantCulture));
+            tw.WriteElementString("C2", this.OpenModel.Capacitance2.ToString(CultureInfo.InvariantCulture));
+            tw.WriteElementString("C3", this.OpenModel.Capacitance3.ToString(CultureInfo.InvariantCulture));
+            tw.WriteElementString("OffsetLength", this.OpenModel.Length.ToString(CultureInfo.InvariantCulture));
             tw.WriteEndElement();
         }
 

@@ -10,11 +10,6 @@ namespace VSAndLightningCalKitFileMaker.VectorStar.Install
             {
                 components.Dispose();
             }
-            // The Advanced dialog belongs to this one and goes with it.
-            if (disposing)
-            {
-                installCalKit3Dlg.Dispose();
-            }
             base.Dispose(disposing);
         }
 
