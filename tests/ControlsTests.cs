@@ -1,9 +1,7 @@
 using System;
 using System.Collections.Generic;
-using System.Globalization;
 using System.Linq;
 using System.Reflection;
-using System.Threading;
 using System.Windows.Forms;
 using CalKitFileMakerControls;
 using VSCalKitAppManager;
@@ -126,9 +124,7 @@ namespace CalKitFileMaker.Tests
             Assert.Equal(0, kit.FemaleModel.OpenModel.Capacitance0);
 
             // Under a comma-decimal culture the page keeps the stored values and takes a typed "1,5" as 1.5.
-            var culture = Thread.CurrentThread.CurrentCulture;
-            Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
-            try
+            CommaCulture.Run(() =>
             {
                 var page = new UserDefineSOLLControl { ConnectorId = id };
                 using (Open(LineType.Coaxial, CalMethod.SOLT, kit, page))
@@ -139,11 +135,7 @@ namespace CalKitFileMaker.Tests
                     typeof(Control).GetMethod("OnLeave", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(box, new object[] { EventArgs.Empty });
                     Assert.Empty(Commit(page));
                 }
-            }
-            finally
-            {
-                Thread.CurrentThread.CurrentCulture = culture;
-            }
+            });
             Assert.Equal(2.5e-12, kit.MaleModel.ShortModel.Inductance0);
             Assert.Equal(1.5e-15, kit.MaleModel.OpenModel.Capacitance0);
         }

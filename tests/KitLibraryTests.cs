@@ -139,16 +139,7 @@ namespace CalKitFileMaker.Tests
             kit.MaleModel.ShortAngle = 0.75;
             string file = FilePath("out.ccf");
             // Written on a comma-decimal system, the numbers still read back.
-            var culture = System.Threading.Thread.CurrentThread.CurrentCulture;
-            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
-            try
-            {
-                rw.WriteKitToXMLFile(LineType.Coaxial, CalMethod.SOLT, ConnectorId.SMA, file);
-            }
-            finally
-            {
-                System.Threading.Thread.CurrentThread.CurrentCulture = culture;
-            }
+            CommaCulture.Run(() => rw.WriteKitToXMLFile(LineType.Coaxial, CalMethod.SOLT, ConnectorId.SMA, file));
 
             kit.RestoreFactoryCoef();
             kit.SerialNumber = "other";

@@ -48,6 +48,24 @@ namespace CalKitFileMaker.Tests
         }
     }
 
+    /// <summary>Runs code under a comma-decimal culture (de-DE), then puts the thread's culture back.</summary>
+    public static class CommaCulture
+    {
+        public static void Run(Action action)
+        {
+            var culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
+            try
+            {
+                action();
+            }
+            finally
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+            }
+        }
+    }
+
     /// <summary>
     /// Runs code that may open modal windows (message boxes, dialogs). A WinForms timer, which
     /// ticks inside the modal loop, hands each new modal window to a handler and records its title
