@@ -13,4 +13,4 @@ if [ -d "$name" ] && [ ! -L "$name" ]; then
 fi
 [ -L "$name" ] || ln -s "$dir" "$name"
 MONO_IOMAP=all MONO_HELP_VIEWER="$repo/stubs/help-viewer" exec mono \
-  "$repo/001_VSAndLightningCalKitFileMaker/bin/Debug/net48/VSAndLightningCalKitFileMaker.exe" "$@"
+  "$repo/VSAndLightningCalKitFileMaker/bin/Debug/net48/VSAndLightningCalKitFileMaker.exe" "$@"
