@@ -605,11 +605,8 @@ namespace VSCalKitAppManager
             }
         }
 
-        /// <summary>
-        /// The parameter name says SSLT but it indexes SSSTWaveGuideKits.
-        /// </summary>
         public void ReadSSSTWaveguideFileIntoMT(string filename,
-            VSConsts.SSSTWaveGuideKitId SSLTWaveguideId)
+            VSConsts.SSSTWaveGuideKitId SSSTWaveguideId)
         {
             XmlTextReader r = new XmlTextReader(filename);
             r.XmlResolver = null;
@@ -618,27 +615,27 @@ namespace VSCalKitAppManager
             try
             {
                 r.ReadToFollowing(searchString);
-                vsCalKitAccess.CalKitAccess.SSSTWaveGuideKits[SSLTWaveguideId].SerialNumber =
+                vsCalKitAccess.CalKitAccess.SSSTWaveGuideKits[SSSTWaveguideId].SerialNumber =
                     r.GetAttribute(1);
 
                 searchString = "CutOffFreq";
                 r.ReadToFollowing(searchString);
-                vsCalKitAccess.CalKitAccess.SSSTWaveGuideKits[SSLTWaveguideId].CutOffFreq
+                vsCalKitAccess.CalKitAccess.SSSTWaveGuideKits[SSSTWaveguideId].CutOffFreq
                     = r.ReadElementContentAsDouble();
 
                 searchString = "OffsetLength1";
                 r.ReadToFollowing(searchString);
-                vsCalKitAccess.CalKitAccess.SSSTWaveGuideKits[SSLTWaveguideId].Short1OffsetLength =
+                vsCalKitAccess.CalKitAccess.SSSTWaveGuideKits[SSSTWaveguideId].Short1OffsetLength =
                     r.ReadElementContentAsDouble();
                 searchString = "OffsetLength2";
                 r.ReadToFollowing(searchString);
-                vsCalKitAccess.CalKitAccess.SSSTWaveGuideKits[SSLTWaveguideId].Short2OffsetLength
+                vsCalKitAccess.CalKitAccess.SSSTWaveGuideKits[SSSTWaveguideId].Short2OffsetLength
                     = r.ReadElementContentAsDouble();
                 // SSST waveguide files have three offset shorts and no Load section. The reads
                 // follow the order in which WriteSSSTWaveguideFileFromMT emits them.
                 searchString = "OffsetLength3";
                 r.ReadToFollowing(searchString);
-                vsCalKitAccess.CalKitAccess.SSSTWaveGuideKits[SSLTWaveguideId].Short3OffsetLength =
+                vsCalKitAccess.CalKitAccess.SSSTWaveGuideKits[SSSTWaveguideId].Short3OffsetLength =
                     r.ReadElementContentAsDouble();
             }
             catch (Exception)
