@@ -660,9 +660,8 @@ namespace VSCalKitAppManager
                 // group must appear in the same order as these reads, because an element that has
                 // already been passed cannot be found again.
                 reader.ReadToFollowing(searchString);
-                double tempVal = ReadSlidingLoadBreakPointFreq(fileName,
+                solxModel.SlidingLoadMinFreq = ReadSlidingLoadBreakPointFreq(fileName,
                                         solxModel.SlidingLoadMinFreq, searchString);
-                solxModel.SlidingLoadMinFreq = tempVal;
 
                 // updateLoadModel, updateShortModel and updateOpenModel write into whatever the
                 // shared LoadModel, ShortModel and OpenModel properties point to. Each one must be
@@ -709,9 +708,8 @@ namespace VSCalKitAppManager
                 // The boolean passed as oneLoadOnly is the W1 check made by the caller. When it is
                 // set, BBLoad2 is not read.
                 reader.ReadToFollowing(searchString);
-                double tempVal = ReadSlidingLoadBreakPointFreq(fileName,
+                ssltModel.SlidingLoadMinFreq = ReadSlidingLoadBreakPointFreq(fileName,
                                         ssltModel.SlidingLoadMinFreq, searchString);
-                ssltModel.SlidingLoadMinFreq = tempVal;
 
                 this.LoadModel = ssltModel.LoadModel1;
                 updateLoadModel("BBLoad1", reader);
@@ -774,9 +772,8 @@ namespace VSCalKitAppManager
             try
             {
                 reader.ReadToFollowing(searchString);
-                double tempVal = ReadSlidingLoadBreakPointFreq(fileName,
+                solxModel.SlidingLoadMinFreq = ReadSlidingLoadBreakPointFreq(fileName,
                                         solxModel.SlidingLoadMinFreq, searchString);
-                solxModel.SlidingLoadMinFreq = tempVal;
 
                 this.LoadModel = solxModel.LoadModel1;
                 updateLoadModel("BBLoad1", reader);
