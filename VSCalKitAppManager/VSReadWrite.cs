@@ -1611,7 +1611,7 @@ namespace VSCalKitAppManager
             // Ids below 52 map straight across to the coaxial id by value. Ids of 52 and above are
             // shifted down by 32 (delta minus one). For example, id 52 becomes coaxial id 20, and
             // id 60 becomes 28.
-            if ((int)id < 52)
+            if (id < VSConsts.SOLXConnectorId.CoaxStartV2Kit)
             {
                 retval = (VSConsts.SOLXCoaxialConnectorId)id;
             }
@@ -1629,7 +1629,7 @@ namespace VSCalKitAppManager
 
             // Ids below 41 keep their value. Ids of 41 and above are shifted down by 32, so 41
             // becomes 9 and 45 becomes 13.
-            if ((int)id < 41)
+            if (id < VSConsts.SSLTConnectorId.CoaxStartV2Kit)
             {
                 retval = (VSConsts.SSLTCoaxialConnectorId)id;
             }
@@ -1647,7 +1647,7 @@ namespace VSCalKitAppManager
 
             // This uses the same rule as the SSLT overload: ids below 41 are unchanged and higher
             // ids drop by 32. For example, 41 becomes 9.
-            if ((int)id < 41)
+            if (id < VSConsts.SSSTConnectorId.CoaxStartV2Kit)
             {
                 retval = (VSConsts.SSSTCoaxialConnectorId)id;
             }
