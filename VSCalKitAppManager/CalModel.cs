@@ -66,9 +66,9 @@ namespace VSCalKitAppManager
                
                 this.type = (VSEnum.StdType)info.GetValue("Type",
                                                                typeof(VSEnum.StdType));
-                this.label = (string)info.GetString("Label");
-                this.serialNumber = (string)info.GetString("SerialNumber");
-                this.length = (double)info.GetDouble("Length");
+                this.label = info.GetString("Label");
+                this.serialNumber = info.GetString("SerialNumber");
+                this.length = info.GetDouble("Length");
 
             }
             catch (System.Exception error)
