@@ -72,8 +72,7 @@ namespace VSCalKitAppManager
 		/// </summary>
 		public int EncodeCalKitLineType(VSEnum.LineType lineType)
 		{
-			VSEnum.LineType selType = lineType;
-			switch (selType) {
+			switch (lineType) {
 				case VSEnum.LineType.Coaxial:
 					return 0;
 				case VSEnum.LineType.NonDispersive:
@@ -122,8 +121,7 @@ namespace VSCalKitAppManager
 
 		public string EncodeCalMethod(VSEnum.CalMethod calMethod)
 		{
-			VSEnum.CalMethod opType = calMethod;
-			switch (opType) {
+			switch (calMethod) {
 				case VSEnum.CalMethod.SOLT:
 					return SOLTSTR;
 				case VSEnum.CalMethod.SSLT:
