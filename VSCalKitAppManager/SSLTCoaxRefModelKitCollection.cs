@@ -68,7 +68,7 @@ namespace VSCalKitAppManager
         private void CreateKit()
         {
             //V1 Initial Kit
-            for (SSLTConnectorId id = SSLTConnectorId.CoaxW1; id <= SSLTConnectorId.CoaxλB; id++)
+            for (SSLTConnectorId id = SSLTConnectorId.CoaxW1; id <= SSLTConnectorId.CoaxEndofV1Kit; id++)
             {
                 SSLTCoaxRefModelKit kit = new SSLTCoaxRefModelKit(id);
                 // V1 ids are cast directly, so the two enums must share numeric values over this

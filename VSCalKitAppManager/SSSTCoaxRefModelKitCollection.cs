@@ -66,7 +66,7 @@ namespace VSCalKitAppManager
         private void CreateKit()
         {
             //V1 Initial Kit
-            for (SSSTConnectorId id = SSSTConnectorId.CoaxW1; id <= SSSTConnectorId.CoaxλB; id++)
+            for (SSSTConnectorId id = SSSTConnectorId.CoaxW1; id <= SSSTConnectorId.CoaxEndofV1Kit; id++)
             {
                 SSSTCoaxRefModelKit kit = new SSSTCoaxRefModelKit(id);
                 // V1 ids are cast straight to the coaxial key, so the two enums must share numeric

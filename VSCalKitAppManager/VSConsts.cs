@@ -68,7 +68,7 @@ namespace VSCalKitAppManager
         {
             CoaxW1, CoaxStartV1UserDefined, CoaxUserDefined2, CoaxUserDefined3, CoaxUserDefined4,
             CoaxUserDefined5, CoaxUserDefined6, CoaxUserDefined7, CoaxUserDefined8,
-            CoaxλB = CoaxUserDefined8,
+            CoaxEndofV1Kit = CoaxUserDefined8,
             MicrostripV1InitialKit = 9, MicrostripV2InitialKit = 17, MicrostripEndofV1Kit = 40,
             MicrostripEndofV2UserDefinedKit = MicrostripEndofV1Kit,
             CoaxStartV2Kit = 41, CoaxUserDefined10, CoaxUserDefined11, CoaxUserDefined12,
@@ -86,7 +86,7 @@ namespace VSCalKitAppManager
         {
             CoaxW1, CoaxStartV1UserDefined, CoaxUserDefined2, CoaxUserDefined3, CoaxUserDefined4,
             CoaxUserDefined5, CoaxUserDefined6, CoaxUserDefined7, CoaxUserDefined8,
-            CoaxλB = CoaxUserDefined8,
+            CoaxEndofV1Kit = CoaxUserDefined8,
             MicrostripV1InitialKit = 9, MicrostripV2InitialKit = 17, MicrostripEndofV1Kit = 40,
             MicrostripEndofV2UserDefinedKit = MicrostripEndofV1Kit,
             CoaxStartV2Kit = 41, CoaxUserDefined10, CoaxUserDefined11, CoaxUserDefined12,
