@@ -113,9 +113,7 @@ namespace CalKitFileMakerControls
         /// </summary>
         public IShortModelCollection Shorts
         {
-            // Casts the stored ISSLTRefModel to ISSSTRefModel, so the model returned by the kit
-            // access must implement both or this throws InvalidCastException.
-            get { return ((ISSSTRefModel)model).ShortsModel; }
+            get { return model.ShortsModel; }
         }
 
         /// <summary>

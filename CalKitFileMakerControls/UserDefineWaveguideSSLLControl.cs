@@ -111,7 +111,7 @@ namespace CalKitFileMakerControls
             }
 
             // apply the new label to the kit
-            ((ICalKit)(kitInfo[SSLTWaveguideId])).Label = newLabel;
+            kitInfo[SSLTWaveguideId].Label = newLabel;
             updateThisForm();
         }
 

@@ -122,7 +122,7 @@ namespace CalKitFileMakerControls
 
             if (valid)
             {
-                ((ICalKit)this.kitInfo[this.SSSTWaveguideId]).Label = this.newLabel;
+                this.kitInfo[this.SSSTWaveguideId].Label = this.newLabel;
                 updateThisForm();
             }
         }
