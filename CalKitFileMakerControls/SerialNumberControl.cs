@@ -75,7 +75,7 @@ namespace CalKitFileMakerControls
         private void serialNumberPE_Leave(object sender, EventArgs e)
         {
             // Only spaces are trimmed, so a value of tabs alone is kept as entered.
-            if (serialNumberPE.Text.Trim(' ').ToString() == "") // if serial no is empty, set as default valeu
+            if (serialNumberPE.Text.Trim(' ') == "") // if serial no is empty, set as default valeu
             {
                 serialNumberPE.Text = DEFAULT_SERIAL;
             }

@@ -301,13 +301,13 @@ namespace CalKitFileMakerControls
                 switch (((PictureBox)sender).Name)
                 {
                     case "psToMMPictureBox":
-                        this.short1OffsetLengthPE.Text = Convert.ToString(ps);
+                        this.short1OffsetLengthPE.Text = ps;
                         break;
                     case "psToMMPictureBox2":
-                        this.short2OffsetLengthPE.Text = Convert.ToString(ps);
+                        this.short2OffsetLengthPE.Text = ps;
                         break;
                     case "psToMMPictureBox3":
-                        this.short3OffsetLengthPE.Text = Convert.ToString(ps);
+                        this.short3OffsetLengthPE.Text = ps;
                         break;
                 }
             } 
