@@ -295,19 +295,19 @@ namespace CalKitFileMakerControls
                 // The converter's result is written as text into the offset length field of the
                 // short whose icon was clicked; it is parsed again only when the changes are
                 // committed.
-                string ps = Convert.ToString(convertpsTOmmDlg.LengthInMM);
+                string lengthInMM = Convert.ToString(convertpsTOmmDlg.LengthInMM);
                 // One handler serves all three icons and tells them apart by control Name, so
                 // renaming a picture box in the designer silently stops this update.
                 switch (((PictureBox)sender).Name)
                 {
                     case "psToMMPictureBox":
-                        this.short1OffsetLengthPE.Text = ps;
+                        this.short1OffsetLengthPE.Text = lengthInMM;
                         break;
                     case "psToMMPictureBox2":
-                        this.short2OffsetLengthPE.Text = ps;
+                        this.short2OffsetLengthPE.Text = lengthInMM;
                         break;
                     case "psToMMPictureBox3":
-                        this.short3OffsetLengthPE.Text = ps;
+                        this.short3OffsetLengthPE.Text = lengthInMM;
                         break;
                 }
             } 
