@@ -214,16 +214,16 @@ namespace CalKitFileMakerControls
             load1ResistancePE.Text = Load1.Resistance.ToString();
             load1ImpedancePE.Text = Load1.LineImped.ToString();
 
-            double temp = Load1.Capacitance;
-            double temp1 = Load1.Length;
-            double temp2 = Load1.Inductance0;
+            double capacitance = Load1.Capacitance;
+            double length = Load1.Length;
+            double inductance0 = Load1.Inductance0;
 
             // Model values are in SI units; the boxes show scaled figures matching the label
             // exponents. For example 2.5e-14 F shows as 25 under "C0 (e-15)", 0.0015 m shows as
             // 1.5 mm, and 3e-12 H shows as 3 under "L0 (e-12)".
-            load1CapacitancePE.Text = Convert.ToString(temp * 1e15);
-            load1LineLengthPE.Text = Convert.ToString(temp1 * 1000);
-            load1Inductance0PE.Text = Convert.ToString(temp2 * 1e12);
+            load1CapacitancePE.Text = Convert.ToString(capacitance * 1e15);
+            load1LineLengthPE.Text = Convert.ToString(length * 1000);
+            load1Inductance0PE.Text = Convert.ToString(inductance0 * 1e12);
 
             #endregion
 
@@ -235,13 +235,13 @@ namespace CalKitFileMakerControls
             {
                 load2ResistancePE.Text = Load2.Resistance.ToString();
                 load2ImpedancePE.Text = Load2.LineImped.ToString();
-                temp = Load2.Capacitance;
-                temp1 = Load2.Length;
-                temp2 = Load2.Inductance0;
+                capacitance = Load2.Capacitance;
+                length = Load2.Length;
+                inductance0 = Load2.Inductance0;
 
-                load2CapacitancePE.Text = Convert.ToString(temp * 1e15);
-                load2LineLengthPE.Text = Convert.ToString(temp1 * 1000);
-                load2Inductance0PE.Text = Convert.ToString(temp2 * 1e12);
+                load2CapacitancePE.Text = Convert.ToString(capacitance * 1e15);
+                load2LineLengthPE.Text = Convert.ToString(length * 1000);
+                load2Inductance0PE.Text = Convert.ToString(inductance0 * 1e12);
             }
 
             // Wraps the current load models for the polynomial terms dialogs; both are created
@@ -255,33 +255,33 @@ namespace CalKitFileMakerControls
 
 
             #region Short1
-            double temp3 = Shorts[0].Inductance0;
-            double temp4 = Shorts[0].Inductance1;
-            double temp5 = Shorts[0].Inductance2;
-            double temp6 = Shorts[0].Inductance3;
-            double temp7 = Shorts[0].Length;
+            double s1Inductance0 = Shorts[0].Inductance0;
+            double s1Inductance1 = Shorts[0].Inductance1;
+            double s1Inductance2 = Shorts[0].Inductance2;
+            double s1Inductance3 = Shorts[0].Inductance3;
+            double s1Length = Shorts[0].Length;
 
-            short1Inductance0PE.Text = Convert.ToString(temp3 * 1e12);
+            short1Inductance0PE.Text = Convert.ToString(s1Inductance0 * 1e12);
             // Scales follow the short labels: L1 in units of 1e-24, L2 of 1e-33, L3 of 1e-42. A
             // stored L1 of 5e-24 shows as 5; updateShort1Model divides by the same factors.
-            short1Inductance1PE.Text = Convert.ToString(temp4 * 1e24);
-            short1Inductance2PE.Text = Convert.ToString(temp5 * 1e33);
-            short1Inductance3PE.Text = Convert.ToString(temp6 * 1e42);
-            short1OffsetLengthPE.Text = Convert.ToString(temp7 * 1000);
+            short1Inductance1PE.Text = Convert.ToString(s1Inductance1 * 1e24);
+            short1Inductance2PE.Text = Convert.ToString(s1Inductance2 * 1e33);
+            short1Inductance3PE.Text = Convert.ToString(s1Inductance3 * 1e42);
+            short1OffsetLengthPE.Text = Convert.ToString(s1Length * 1000);
             #endregion
 
             #region Short2
-            double temp8 = Shorts[1].Inductance0;
-            double temp9 = Shorts[1].Inductance1;
-            double temp10 = Shorts[1].Inductance2;
-            double temp11 = Shorts[1].Inductance3;
-            double temp12 = Shorts[1].Length;
+            double s2Inductance0 = Shorts[1].Inductance0;
+            double s2Inductance1 = Shorts[1].Inductance1;
+            double s2Inductance2 = Shorts[1].Inductance2;
+            double s2Inductance3 = Shorts[1].Inductance3;
+            double s2Length = Shorts[1].Length;
 
-            short2Inductance0PE.Text = Convert.ToString(temp8 * 1e12);
-            short2Inductance1PE.Text = Convert.ToString(temp9 * 1e24);
-            short2Inductance2PE.Text = Convert.ToString(temp10 * 1e33);
-            short2Inductance3PE.Text = Convert.ToString(temp11 * 1e42);
-            short2OffsetLengthPE.Text = Convert.ToString(temp12 * 1000);
+            short2Inductance0PE.Text = Convert.ToString(s2Inductance0 * 1e12);
+            short2Inductance1PE.Text = Convert.ToString(s2Inductance1 * 1e24);
+            short2Inductance2PE.Text = Convert.ToString(s2Inductance2 * 1e33);
+            short2Inductance3PE.Text = Convert.ToString(s2Inductance3 * 1e42);
+            short2OffsetLengthPE.Text = Convert.ToString(s2Length * 1000);
             #endregion
             #endregion
             oldLabel = this.ConnectorLabelText;
