@@ -216,13 +216,13 @@ namespace CalKitFileMakerControls
             {
                 load2ResistancePE.Text = this.Load2.Resistance.ToString();
                 load2ImpedancePE.Text = this.Load2.LineImped.ToString();
-                double capacitance1 = this.Load2.Capacitance;
-                double length1 = this.Load2.Length; //Load Air Length
-                double inductance1 = this.Load2.Inductance0;
+                double load2Capacitance = this.Load2.Capacitance;
+                double load2Length = this.Load2.Length; //Load Air Length
+                double load2Inductance0 = this.Load2.Inductance0;
 
-                load2CapacitancePE.Text = Convert.ToString(capacitance1 * 1e15);
-                load2LineLengthPE.Text = Convert.ToString(length1 * 1000d);
-                load2Inductance0PE.Text = Convert.ToString(inductance1 * 1e12);
+                load2CapacitancePE.Text = Convert.ToString(load2Capacitance * 1e15);
+                load2LineLengthPE.Text = Convert.ToString(load2Length * 1000d);
+                load2Inductance0PE.Text = Convert.ToString(load2Inductance0 * 1e12);
             }
 #endregion Load2
 
