@@ -682,17 +682,17 @@ namespace CalKitFileMakerControls
         /// </summary>
         protected virtual bool IsLabelBlank(string label)
         {
-            bool bLabelDuplicated;
+            bool bLabelBlank;
             if (label == "")
             {
                 MessageBox.Show(this, "Blank label is not allowed.", "Invalid Label", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                bLabelDuplicated = true;
+                bLabelBlank = true;
             }
             else
             {
-                bLabelDuplicated = false;
+                bLabelBlank = false;
             }
-            return bLabelDuplicated;
+            return bLabelBlank;
         }
 
         /// <summary>
