@@ -174,7 +174,7 @@ namespace CalKitFileMakerControls
 
         protected virtual bool IsLabelDuplicated(string label)
         {
-            bool iD = false;
+            bool isDuplicated = false;
 
             // Coax and manual line types check CalkitConnectorList, and the rest check
             // ConnectorList. Both use an exact, case-sensitive match.
@@ -190,7 +190,7 @@ namespace CalKitFileMakerControls
                 {
                     if (label == connList.ConnectorType[i])
                     {
-                        iD = true;
+                        isDuplicated = true;
                         break;
                     }
                 }
@@ -206,18 +206,18 @@ namespace CalKitFileMakerControls
                 {
                     if (label == connList.ConnectorType[i])
                     {
-                        iD = true;
+                        isDuplicated = true;
                         break;
                     }
                 }
             }
 
-            if (iD)
+            if (isDuplicated)
             {
                 MessageBox.Show(this, "Connector label already exsits.", "Invalid Label",
                                        MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
-            return iD;
+            return isDuplicated;
         }
 
         protected virtual bool IsLabelBlank(string label)
