@@ -245,18 +245,18 @@ namespace CalKitFileMakerControls
         /// </summary>
         protected virtual bool IsLabelBlank(string label)
         {
-            bool b;
+            bool isBlank;
             if (label == "")
             {
                 MessageBox.Show(this, "Blank label is not allowed.", "Invalid Label", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                
-                b = true;
+                isBlank = true;
             }
             else
             {
-                b = false;
+                isBlank = false;
             }
-            return b;
+            return isBlank;
         }
 
         public LineType LineType
