@@ -40,7 +40,7 @@ namespace CalKitFileMakerControls
         }
 
         /// <summary>
-        /// Picks the reference model for the current line type. Coaxial and semirigid kits are
+        /// Picks the reference model for the current line type. Coaxial and non-dispersive kits are
         /// indexed through GetAppropriateConnectorId and split by connector sex. Every other line
         /// type indexes the microstrip kits by ConnectorId directly.
         /// </summary>

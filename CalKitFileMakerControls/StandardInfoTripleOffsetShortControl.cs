@@ -38,7 +38,7 @@ namespace CalKitFileMakerControls {
         }
 
         void getModel() {
-            // Coax and WG kits are looked up by the mapped connector id and then by sex. Every
+            // Coax and non-dispersive kits are looked up by the mapped connector id and then by sex. Every
             // other line type indexes the microstrip kits by the raw ConnectorId.
             if ((LineType == VSEnum.LineType.Coaxial) || (LineType == VSEnum.LineType.NonDispersive)) {
                 if (ConnectorSex == VSEnum.ConnectorSex.Female) {

@@ -132,7 +132,7 @@ namespace CalKitFileMakerControls
 
         private void getModel()
         {
-            // Coax and waveguide-to-coax kits are looked up by a mapped connector id and split by
+            // Coax and non-dispersive kits are looked up by a mapped connector id and split by
             // connector sex; microstrip kits use the raw id and have one model.
             if (LineType == VSEnum.LineType.Coaxial || LineType == VSEnum.LineType.NonDispersive)
             {
@@ -152,7 +152,7 @@ namespace CalKitFileMakerControls
         }
 
         /// <summary>
-        /// Only coax and waveguide-to-coax kits are restored; for microstrip this does nothing.
+        /// Only coax and non-dispersive kits are restored; for microstrip this does nothing.
         /// </summary>
         public override void RestoreFactoryDefaults()
         {

@@ -47,7 +47,7 @@ namespace CalKitFileMakerControls
         /// </summary>
         void getModel()
         {
-            // Coax and coax offset-short kits keep separate male and female models under the
+            // Coax and non-dispersive kits keep separate male and female models under the
             // mapped connector id. Microstrip kits hold a single model keyed by ConnectorId, so
             // ConnectorSex is ignored for them.
             if      (this.LineType == VSEnum.LineType.Coaxial || this.LineType == VSEnum.LineType.NonDispersive)

@@ -195,7 +195,7 @@ namespace CalKitFileMakerControls
         }
 
         /// <summary>
-        /// The comparison is exact and case-sensitive. Coaxial and user-defined lines are looked up
+        /// The comparison is exact and case-sensitive. Coaxial and non-dispersive lines are looked up
         /// through CalkitConnectorList, and all other line types through ConnectorList. A match
         /// shows a message before returning true.
         /// </summary>

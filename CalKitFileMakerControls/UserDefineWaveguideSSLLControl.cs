@@ -199,7 +199,7 @@ namespace CalKitFileMakerControls
         protected virtual bool IsLabelDuplicated(string label)
         {
             bool isDuplicated = false;
-            // Coax and triaxial lines are checked against a different connector list type than
+            // Coax and non-dispersive lines are checked against a different connector list type than
             // waveguide and other transmission lines; both branches compare exact, case-sensitive
             // strings.
             if (LineType == LineType.Coaxial || LineType == LineType.NonDispersive)

@@ -176,7 +176,7 @@ namespace CalKitFileMakerControls
         {
             bool isDuplicated = false;
 
-            // Coax and manual line types check CalkitConnectorList, and the rest check
+            // Coax and non-dispersive line types check CalkitConnectorList, and the rest check
             // ConnectorList. Both use an exact, case-sensitive match.
             if ((this.LineType == LineType.Coaxial) ||
                 (this.LineType == LineType.NonDispersive))
