@@ -747,7 +747,7 @@ namespace CalKitFileMakerControls
         /// </summary>
         public override void updateThisForm()
         {
-            // User-defined and microstrip kits hide the second broadband load group. Its text
+            // The W1 and 0.8 mm kits hide the second broadband load group. Its text
             // boxes are still filled by initializeThisForm from LoadModel2.
             if ((connectorId == SSLTConnectorId.CoaxW1) || (connectorId == SSLTConnectorId.CoaxPoint8mmConn))
             {
