@@ -50,7 +50,7 @@ namespace CalKitFileMakerControls
             {
                 if (ConnectorSex == ConnectorSex.Male)
                 {
-                    // Only MALE selects MaleModel; any other sex value falls through to
+                    // Only Male selects MaleModel; any other sex value falls through to
                     // FemaleModel.
                     model = vsCalKitAccess.CalKitAccess.SSLTCoaxKits[GetAppropriateConnectorId(ConnectorId)].MaleModel;
                 }
