@@ -13,78 +13,78 @@ namespace VSAndLightningCalKitFileMaker.Lightning
 		public CalKitFileMaker.CompType[] compTypesArr = new CalKitFileMaker.CompType[]
 		{
 			//Waveguide
-			new CalKitFileMaker.CompType(CalKitFileMaker.ConnType.Wav , 2, 0, WAVE, "kit_info.wav", "wav", "Waveguide",      "Waveguide"),
+			new CalKitFileMaker.CompType(CalKitFileMaker.ConnType.Wav , CONN_NONE, 0, WAVE, "kit_info.wav", "wav", "Waveguide",      "Waveguide"),
 
 			//2.4mm
-			new CalKitFileMaker.CompType(CalKitFileMaker.ConnType.MM24, 0, CONN_OPEN,  OPEN,  "kit_info.2fo", "2fo", "2.4 mm Female", "2.4 mm Male Open"),
-			new CalKitFileMaker.CompType(CalKitFileMaker.ConnType.MM24, 0, CONN_SHORT, SHORT, "kit_info.2fs", "2fs", "2.4 mm Female", "2.4 mm Male Short"),
-			new CalKitFileMaker.CompType(CalKitFileMaker.ConnType.MM24, 1, CONN_OPEN,  OPEN,  "kit_info.2mo", "2mo", "2.4 mm Male",   "2.4 mm Female Open"),
-			new CalKitFileMaker.CompType(CalKitFileMaker.ConnType.MM24, 1, CONN_SHORT, SHORT, "kit_info.2ms", "2ms", "2.4 mm Male",   "2.4 mm Female Short"),
+			new CalKitFileMaker.CompType(CalKitFileMaker.ConnType.MM24, CONN_FEMALE, CONN_OPEN,  OPEN,  "kit_info.2fo", "2fo", "2.4 mm Female", "2.4 mm Male Open"),
+			new CalKitFileMaker.CompType(CalKitFileMaker.ConnType.MM24, CONN_FEMALE, CONN_SHORT, SHORT, "kit_info.2fs", "2fs", "2.4 mm Female", "2.4 mm Male Short"),
+			new CalKitFileMaker.CompType(CalKitFileMaker.ConnType.MM24, CONN_MALE,   CONN_OPEN,  OPEN,  "kit_info.2mo", "2mo", "2.4 mm Male",   "2.4 mm Female Open"),
+			new CalKitFileMaker.CompType(CalKitFileMaker.ConnType.MM24, CONN_MALE,   CONN_SHORT, SHORT, "kit_info.2ms", "2ms", "2.4 mm Male",   "2.4 mm Female Short"),
 
 			//GPC-3.5
-			new CalKitFileMaker.CompType(CalKitFileMaker.ConnType.G35 , 0, CONN_OPEN,  OPEN,  "kit_info.3fo", "3fo", "GPC-3.5 Female", "GPC-3.5 Male Open"),
-			new CalKitFileMaker.CompType(CalKitFileMaker.ConnType.G35 , 0, CONN_SHORT, SHORT, "kit_info.3fs", "3fs", "GPC-3.5 Female", "GPC-3.5 Male Short"),
-			new CalKitFileMaker.CompType(CalKitFileMaker.ConnType.G35 , 1, CONN_OPEN,  OPEN,  "kit_info.3mo", "3mo", "GPC-3.5 Male",   "GPC-3.5 Female Open"),
-			new CalKitFileMaker.CompType(CalKitFileMaker.ConnType.G35 , 1, CONN_SHORT, SHORT, "kit_info.3ms", "3ms", "GPC-3.5 Male",   "GPC-3.5 Female Short"),
+			new CalKitFileMaker.CompType(CalKitFileMaker.ConnType.G35 , CONN_FEMALE, CONN_OPEN,  OPEN,  "kit_info.3fo", "3fo", "GPC-3.5 Female", "GPC-3.5 Male Open"),
+			new CalKitFileMaker.CompType(CalKitFileMaker.ConnType.G35 , CONN_FEMALE, CONN_SHORT, SHORT, "kit_info.3fs", "3fs", "GPC-3.5 Female", "GPC-3.5 Male Short"),
+			new CalKitFileMaker.CompType(CalKitFileMaker.ConnType.G35 , CONN_MALE,   CONN_OPEN,  OPEN,  "kit_info.3mo", "3mo", "GPC-3.5 Male",   "GPC-3.5 Female Open"),
+			new CalKitFileMaker.CompType(CalKitFileMaker.ConnType.G35 , CONN_MALE,   CONN_SHORT, SHORT, "kit_info.3ms", "3ms", "GPC-3.5 Male",   "GPC-3.5 Female Short"),
 
 			//GPC-7
-			new CalKitFileMaker.CompType(CalKitFileMaker.ConnType.G7  , 2, CONN_OPEN,  OPEN,  "kit_info.gno", "gno", "GPC-7", "GPC-7 Open"),  
-			new CalKitFileMaker.CompType(CalKitFileMaker.ConnType.G7  , 2, CONN_SHORT, SHORT, "kit_info.gns", "gns", "GPC-7", "GPC-7 Short"), 
+			new CalKitFileMaker.CompType(CalKitFileMaker.ConnType.G7  , CONN_NONE,   CONN_OPEN,  OPEN,  "kit_info.gno", "gno", "GPC-7", "GPC-7 Open"),  
+			new CalKitFileMaker.CompType(CalKitFileMaker.ConnType.G7  , CONN_NONE,   CONN_SHORT, SHORT, "kit_info.gns", "gns", "GPC-7", "GPC-7 Short"), 
 
 			//K
-			new CalKitFileMaker.CompType(CalKitFileMaker.ConnType.K   , 0, CONN_OPEN,  OPEN,  "kit_info.kfo", "kfo", "K Female", "K Male Open"),   
-			new CalKitFileMaker.CompType(CalKitFileMaker.ConnType.K   , 0, CONN_SHORT, SHORT, "kit_info.kfs", "kfs", "K Female", "K Male Short"),  
-			new CalKitFileMaker.CompType(CalKitFileMaker.ConnType.K   , 1, CONN_OPEN,  OPEN,  "kit_info.kmo", "kmo", "K Male",   "K Female Open"),   
-			new CalKitFileMaker.CompType(CalKitFileMaker.ConnType.K   , 1, CONN_SHORT, SHORT, "kit_info.kms", "kms", "K Male",   "K Female Short"),  
+			new CalKitFileMaker.CompType(CalKitFileMaker.ConnType.K   , CONN_FEMALE, CONN_OPEN,  OPEN,  "kit_info.kfo", "kfo", "K Female", "K Male Open"),   
+			new CalKitFileMaker.CompType(CalKitFileMaker.ConnType.K   , CONN_FEMALE, CONN_SHORT, SHORT, "kit_info.kfs", "kfs", "K Female", "K Male Short"),  
+			new CalKitFileMaker.CompType(CalKitFileMaker.ConnType.K   , CONN_MALE,   CONN_OPEN,  OPEN,  "kit_info.kmo", "kmo", "K Male",   "K Female Open"),   
+			new CalKitFileMaker.CompType(CalKitFileMaker.ConnType.K   , CONN_MALE,   CONN_SHORT, SHORT, "kit_info.kms", "kms", "K Male",   "K Female Short"),  
 
 			//N
-			new CalKitFileMaker.CompType(CalKitFileMaker.ConnType.N   , 0, CONN_OPEN,  OPEN,  "kit_info.nfo", "nfo", "N Female", "N Male Open"),   
-			new CalKitFileMaker.CompType(CalKitFileMaker.ConnType.N   , 0, CONN_SHORT, SHORT, "kit_info.nfs", "nfs", "N Female", "N Male Short"),  
-			new CalKitFileMaker.CompType(CalKitFileMaker.ConnType.N   , 1, CONN_OPEN,  OPEN,  "kit_info.nmo", "nmo", "N Male",   "N Female Open"),   
-			new CalKitFileMaker.CompType(CalKitFileMaker.ConnType.N   , 1, CONN_SHORT, SHORT, "kit_info.nms", "nms", "N Male",   "N Female Short"),  
+			new CalKitFileMaker.CompType(CalKitFileMaker.ConnType.N   , CONN_FEMALE, CONN_OPEN,  OPEN,  "kit_info.nfo", "nfo", "N Female", "N Male Open"),   
+			new CalKitFileMaker.CompType(CalKitFileMaker.ConnType.N   , CONN_FEMALE, CONN_SHORT, SHORT, "kit_info.nfs", "nfs", "N Female", "N Male Short"),  
+			new CalKitFileMaker.CompType(CalKitFileMaker.ConnType.N   , CONN_MALE,   CONN_OPEN,  OPEN,  "kit_info.nmo", "nmo", "N Male",   "N Female Open"),   
+			new CalKitFileMaker.CompType(CalKitFileMaker.ConnType.N   , CONN_MALE,   CONN_SHORT, SHORT, "kit_info.nms", "nms", "N Male",   "N Female Short"),  
 
 			//N75ohm
-			new CalKitFileMaker.CompType(CalKitFileMaker.ConnType.N75 , 0, CONN_OPEN,  OPEN,  "kit_info.zfo", "zfo", "N 75 ohm Female", "N 75 ohm Male Open"),  
-			new CalKitFileMaker.CompType(CalKitFileMaker.ConnType.N75 , 0, CONN_SHORT, SHORT, "kit_info.zfs", "zfs", "N 75 ohm Female", "N 75 ohm Male Short"), 
-			new CalKitFileMaker.CompType(CalKitFileMaker.ConnType.N75 , 1, CONN_OPEN,  OPEN,  "kit_info.zmo", "zmo", "N 75 ohm Male",   "N 75 ohm Female Open"),  
-			new CalKitFileMaker.CompType(CalKitFileMaker.ConnType.N75 , 1, CONN_SHORT, SHORT, "kit_info.zms", "zms", "N 75 ohm Male",   "N 75 ohm Female Short"), 
+			new CalKitFileMaker.CompType(CalKitFileMaker.ConnType.N75 , CONN_FEMALE, CONN_OPEN,  OPEN,  "kit_info.zfo", "zfo", "N 75 ohm Female", "N 75 ohm Male Open"),  
+			new CalKitFileMaker.CompType(CalKitFileMaker.ConnType.N75 , CONN_FEMALE, CONN_SHORT, SHORT, "kit_info.zfs", "zfs", "N 75 ohm Female", "N 75 ohm Male Short"), 
+			new CalKitFileMaker.CompType(CalKitFileMaker.ConnType.N75 , CONN_MALE,   CONN_OPEN,  OPEN,  "kit_info.zmo", "zmo", "N 75 ohm Male",   "N 75 ohm Female Open"),  
+			new CalKitFileMaker.CompType(CalKitFileMaker.ConnType.N75 , CONN_MALE,   CONN_SHORT, SHORT, "kit_info.zms", "zms", "N 75 ohm Male",   "N 75 ohm Female Short"), 
 
 			//SMA
-			new CalKitFileMaker.CompType(CalKitFileMaker.ConnType.SMA , 0, CONN_OPEN,  OPEN,  "kit_info.sfo", "sfo", "SMA Female", "SMA Male Open"),    
-			new CalKitFileMaker.CompType(CalKitFileMaker.ConnType.SMA , 0, CONN_SHORT, SHORT, "kit_info.sfs", "sfs", "SMA Female", "SMA Male Short"),   
-			new CalKitFileMaker.CompType(CalKitFileMaker.ConnType.SMA , 1, CONN_OPEN,  OPEN,  "kit_info.smo", "smo", "SMA Male",   "SMA Female Open"),    
-			new CalKitFileMaker.CompType(CalKitFileMaker.ConnType.SMA , 1, CONN_SHORT, SHORT, "kit_info.sms", "sms", "SMA Male",   "SMA Female Short"),   
+			new CalKitFileMaker.CompType(CalKitFileMaker.ConnType.SMA , CONN_FEMALE, CONN_OPEN,  OPEN,  "kit_info.sfo", "sfo", "SMA Female", "SMA Male Open"),    
+			new CalKitFileMaker.CompType(CalKitFileMaker.ConnType.SMA , CONN_FEMALE, CONN_SHORT, SHORT, "kit_info.sfs", "sfs", "SMA Female", "SMA Male Short"),   
+			new CalKitFileMaker.CompType(CalKitFileMaker.ConnType.SMA , CONN_MALE,   CONN_OPEN,  OPEN,  "kit_info.smo", "smo", "SMA Male",   "SMA Female Open"),    
+			new CalKitFileMaker.CompType(CalKitFileMaker.ConnType.SMA , CONN_MALE,   CONN_SHORT, SHORT, "kit_info.sms", "sms", "SMA Male",   "SMA Female Short"),   
 
 			//Special
-			new CalKitFileMaker.CompType(CalKitFileMaker.ConnType.SPE , 0, CONN_OPEN,  OPEN,  "kit_info.xfo", "xfo", "Special Female", "Special Male Open"), 
-			new CalKitFileMaker.CompType(CalKitFileMaker.ConnType.SPE , 0, CONN_SHORT, SHORT, "kit_info.xfs", "xfs", "Special Female", "Special Male Short"),
-			new CalKitFileMaker.CompType(CalKitFileMaker.ConnType.SPE , 1, CONN_OPEN,  OPEN,  "kit_info.xmo", "xmo", "Special Male",   "Special Female Open"), 
-			new CalKitFileMaker.CompType(CalKitFileMaker.ConnType.SPE , 1, CONN_SHORT, SHORT, "kit_info.xms", "xms", "Special Male",   "Special Female Short"),
-			new CalKitFileMaker.CompType(CalKitFileMaker.ConnType.SPE , 2, CONN_SHORT, SHORT, "kit_info.xns", "xns", "Special",        "Special Short"),
+			new CalKitFileMaker.CompType(CalKitFileMaker.ConnType.SPE , CONN_FEMALE, CONN_OPEN,  OPEN,  "kit_info.xfo", "xfo", "Special Female", "Special Male Open"), 
+			new CalKitFileMaker.CompType(CalKitFileMaker.ConnType.SPE , CONN_FEMALE, CONN_SHORT, SHORT, "kit_info.xfs", "xfs", "Special Female", "Special Male Short"),
+			new CalKitFileMaker.CompType(CalKitFileMaker.ConnType.SPE , CONN_MALE,   CONN_OPEN,  OPEN,  "kit_info.xmo", "xmo", "Special Male",   "Special Female Open"), 
+			new CalKitFileMaker.CompType(CalKitFileMaker.ConnType.SPE , CONN_MALE,   CONN_SHORT, SHORT, "kit_info.xms", "xms", "Special Male",   "Special Female Short"),
+			new CalKitFileMaker.CompType(CalKitFileMaker.ConnType.SPE , CONN_NONE,   CONN_SHORT, SHORT, "kit_info.xns", "xns", "Special",        "Special Short"),
 
 			//TNC
-			new CalKitFileMaker.CompType(CalKitFileMaker.ConnType.TNC , 0, CONN_OPEN,  OPEN,  "kit_info.tfo", "tfo", "TNC Female", "TNC Male Open"),   
-			new CalKitFileMaker.CompType(CalKitFileMaker.ConnType.TNC , 0, CONN_SHORT, SHORT, "kit_info.tfs", "tfs", "TNC Female", "TNC Male Short"),  
-			new CalKitFileMaker.CompType(CalKitFileMaker.ConnType.TNC , 1, CONN_OPEN,  OPEN,  "kit_info.tmo", "tmo", "TNC Male",   "TNC Female Open"),   
-			new CalKitFileMaker.CompType(CalKitFileMaker.ConnType.TNC , 1, CONN_SHORT, SHORT, "kit_info.tms", "tms", "TNC Male",   "TNC Female Short"),  
+			new CalKitFileMaker.CompType(CalKitFileMaker.ConnType.TNC , CONN_FEMALE, CONN_OPEN,  OPEN,  "kit_info.tfo", "tfo", "TNC Female", "TNC Male Open"),   
+			new CalKitFileMaker.CompType(CalKitFileMaker.ConnType.TNC , CONN_FEMALE, CONN_SHORT, SHORT, "kit_info.tfs", "tfs", "TNC Female", "TNC Male Short"),  
+			new CalKitFileMaker.CompType(CalKitFileMaker.ConnType.TNC , CONN_MALE,   CONN_OPEN,  OPEN,  "kit_info.tmo", "tmo", "TNC Male",   "TNC Female Open"),   
+			new CalKitFileMaker.CompType(CalKitFileMaker.ConnType.TNC , CONN_MALE,   CONN_SHORT, SHORT, "kit_info.tms", "tms", "TNC Male",   "TNC Female Short"),  
 
 			//V
-			new CalKitFileMaker.CompType(CalKitFileMaker.ConnType.V   , 0, CONN_OPEN,  OPEN,  "kit_info.vfo", "vfo", "V Female", "V Male Open"),   
-			new CalKitFileMaker.CompType(CalKitFileMaker.ConnType.V   , 0, CONN_SHORT, SHORT, "kit_info.vfs", "vfs", "V Female", "V Male Short"),  
-			new CalKitFileMaker.CompType(CalKitFileMaker.ConnType.V   , 1, CONN_OPEN,  OPEN,  "kit_info.vmo", "vmo", "V Male",   "V Female Open"),   
-			new CalKitFileMaker.CompType(CalKitFileMaker.ConnType.V   , 1, CONN_SHORT, SHORT, "kit_info.vms", "vms", "V Male",   "V Female Short"),  
+			new CalKitFileMaker.CompType(CalKitFileMaker.ConnType.V   , CONN_FEMALE, CONN_OPEN,  OPEN,  "kit_info.vfo", "vfo", "V Female", "V Male Open"),   
+			new CalKitFileMaker.CompType(CalKitFileMaker.ConnType.V   , CONN_FEMALE, CONN_SHORT, SHORT, "kit_info.vfs", "vfs", "V Female", "V Male Short"),  
+			new CalKitFileMaker.CompType(CalKitFileMaker.ConnType.V   , CONN_MALE,   CONN_OPEN,  OPEN,  "kit_info.vmo", "vmo", "V Male",   "V Female Open"),   
+			new CalKitFileMaker.CompType(CalKitFileMaker.ConnType.V   , CONN_MALE,   CONN_SHORT, SHORT, "kit_info.vms", "vms", "V Male",   "V Female Short"),  
 
 			//7/16
-			new CalKitFileMaker.CompType(CalKitFileMaker.ConnType.Sev16, 0, CONN_OPEN,  OPEN,  "kit_info.7fo", "7fo", "7/16 Female", "7/16 Male Open"),  
-			new CalKitFileMaker.CompType(CalKitFileMaker.ConnType.Sev16, 0, CONN_SHORT, SHORT, "kit_info.7fs", "7fs", "7/16 Female", "7/16 Male Short"), 
-			new CalKitFileMaker.CompType(CalKitFileMaker.ConnType.Sev16, 1, CONN_OPEN,  OPEN,  "kit_info.7mo", "7mo", "7/16 Male",   "7/16 Female open"),
-			new CalKitFileMaker.CompType(CalKitFileMaker.ConnType.Sev16, 1, CONN_SHORT, SHORT, "kit_info.7ms", "7ms", "7/16 Male",   "7/16 Female Short"),
+			new CalKitFileMaker.CompType(CalKitFileMaker.ConnType.Sev16, CONN_FEMALE, CONN_OPEN,  OPEN,  "kit_info.7fo", "7fo", "7/16 Female", "7/16 Male Open"),  
+			new CalKitFileMaker.CompType(CalKitFileMaker.ConnType.Sev16, CONN_FEMALE, CONN_SHORT, SHORT, "kit_info.7fs", "7fs", "7/16 Female", "7/16 Male Short"), 
+			new CalKitFileMaker.CompType(CalKitFileMaker.ConnType.Sev16, CONN_MALE,   CONN_OPEN,  OPEN,  "kit_info.7mo", "7mo", "7/16 Male",   "7/16 Female open"),
+			new CalKitFileMaker.CompType(CalKitFileMaker.ConnType.Sev16, CONN_MALE,   CONN_SHORT, SHORT, "kit_info.7ms", "7ms", "7/16 Male",   "7/16 Female Short"),
 
 			//1.0mm
-			new CalKitFileMaker.CompType(CalKitFileMaker.ConnType.MM1 , 0, CONN_OPEN,  OPEN,  "kit_info.1fo", "1fo", "1mm Female", "1mm Male Open"),  
-			new CalKitFileMaker.CompType(CalKitFileMaker.ConnType.MM1 , 0, CONN_SHORT, SHORT, "kit_info.1fs", "1fs", "1mm Female", "1mm Male Short"), 
-			new CalKitFileMaker.CompType(CalKitFileMaker.ConnType.MM1 , 1, CONN_OPEN,  OPEN,  "kit_info.1mo", "1mo", "1mm Male",   "1mm Female open"),
-			new CalKitFileMaker.CompType(CalKitFileMaker.ConnType.MM1 , 1, CONN_SHORT, SHORT, "kit_info.1ms", "1ms", "1mm Male",   "1mm Female Short")
+			new CalKitFileMaker.CompType(CalKitFileMaker.ConnType.MM1 , CONN_FEMALE, CONN_OPEN,  OPEN,  "kit_info.1fo", "1fo", "1mm Female", "1mm Male Open"),  
+			new CalKitFileMaker.CompType(CalKitFileMaker.ConnType.MM1 , CONN_FEMALE, CONN_SHORT, SHORT, "kit_info.1fs", "1fs", "1mm Female", "1mm Male Short"), 
+			new CalKitFileMaker.CompType(CalKitFileMaker.ConnType.MM1 , CONN_MALE,   CONN_OPEN,  OPEN,  "kit_info.1mo", "1mo", "1mm Male",   "1mm Female open"),
+			new CalKitFileMaker.CompType(CalKitFileMaker.ConnType.MM1 , CONN_MALE,   CONN_SHORT, SHORT, "kit_info.1ms", "1ms", "1mm Male",   "1mm Female Short")
 		};
 
 		public CalKitFileMaker.WaveguideKit  waveguideKit;
