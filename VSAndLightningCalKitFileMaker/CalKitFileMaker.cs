@@ -721,7 +721,7 @@ namespace VSAndLightningCalKitFileMaker
                 CompArrNdx = --arrNdx;
                 switch (compTypesArr[CompArrNdx].simpleType)
                 {
-                    case 0:  // waveguide
+                    case WAVE:  // waveguide
                         {
                             waveguideKit = new WaveguideKit(8);
                             waveguideKit.cutoff = BitConverter.ToDouble(retData, 0) / 1.0e9;
@@ -735,7 +735,7 @@ namespace VSAndLightningCalKitFileMaker
                             break;
                         }
 
-                    case 1:  // open
+                    case OPEN:  // open
                         {
                             openKit = new OpenKit(8);
                             openKit.c0 = BitConverter.ToDouble(retData, 0) * 1.0e15;
@@ -750,7 +750,7 @@ namespace VSAndLightningCalKitFileMaker
                             break;
                         }
 
-                    case 2:  // short
+                    case SHORT:  // short
                         {
                             shortKit = new ShortKit(8);
                             shortKit.offset = BitConverter.ToDouble(retData, 0) * 1.0e3;
@@ -808,17 +808,17 @@ namespace VSAndLightningCalKitFileMaker
                 MessageBox.Show("No component has been loaded or created yet.", 
                     "Edit Cal Kit Error", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
-            else if (compTypesArr[CompArrNdx].simpleType == 0)
+            else if (compTypesArr[CompArrNdx].simpleType == WAVE)
             {
                 lightEditWave.updateCoefficients(this, null);
                 lightEditWave.ShowDialog();
             }
-            else if (compTypesArr[CompArrNdx].simpleType == 1)
+            else if (compTypesArr[CompArrNdx].simpleType == OPEN)
             {
                 lightEditOpen.updateCoefficients(this, null);
                 lightEditOpen.ShowDialog();
             }
-            else if (compTypesArr[CompArrNdx].simpleType == 2)
+            else if (compTypesArr[CompArrNdx].simpleType == SHORT)
             {
                 lightEditShort.updateCoefficients(this, null);
                 lightEditShort.ShowDialog();
@@ -850,19 +850,19 @@ namespace VSAndLightningCalKitFileMaker
             {
                 switch (compTypesArr[tempArrNdx].simpleType)
                 {
-                    case 0:  // waveguide
+                    case WAVE:  // waveguide
                         lightViewWaveDialog.updateCoefficients(this);
                         lightViewWaveDialog.setButtons(setButtons);
                         result = lightViewWaveDialog.ShowDialog();
                         break;
 
-                    case 1:  // open
+                    case OPEN:  // open
                         lightViewOpenDialog.updateCoefficients(this);
                         lightViewOpenDialog.setButtons(setButtons);
                         result = lightViewOpenDialog.ShowDialog();
                         break;
 
-                    case 2:  // short
+                    case SHORT:  // short
                         lightViewShortDialog.updateCoefficients(this);
                         lightViewShortDialog.setButtons(setButtons);
                         result = lightViewShortDialog.ShowDialog();

@@ -136,7 +136,7 @@ namespace VSAndLightningCalKitFileMaker.Lightning
             }
             calKitForm.tempArrNdx = --index;
 
-            if (calKitForm.compTypesArr[calKitForm.tempArrNdx].simpleType == 0)
+            if (calKitForm.compTypesArr[calKitForm.tempArrNdx].simpleType == BaseSaveCalKitDlg.WAVE)
             {
                 // A fresh kit is created before updateCoefficients, so the dialog shows that new
                 // kit's values, not the stored ones.
@@ -146,13 +146,13 @@ namespace VSAndLightningCalKitFileMaker.Lightning
                 // must run before each ShowDialog to set its parent links and fields.
                 lightEditWave.ShowDialog();
             }
-            else if (calKitForm.compTypesArr[calKitForm.tempArrNdx].simpleType == 1)
+            else if (calKitForm.compTypesArr[calKitForm.tempArrNdx].simpleType == BaseSaveCalKitDlg.OPEN)
             {
                 calKitForm.tempOpenKit = new CalKitFileMaker.OpenKit(8);
                 lightEditOpen.updateCoefficients(calKitForm, this);
                 lightEditOpen.ShowDialog();
             }
-            else if (calKitForm.compTypesArr[calKitForm.tempArrNdx].simpleType == 2)
+            else if (calKitForm.compTypesArr[calKitForm.tempArrNdx].simpleType == BaseSaveCalKitDlg.SHORT)
             {
                 calKitForm.tempShortKit = new CalKitFileMaker.ShortKit(8);
                 lightEditShort.updateCoefficients(calKitForm, this);
