@@ -87,20 +87,20 @@ namespace VSAndLightningCalKitFileMaker.Lightning
             // still set here even when the geometry ignores them.
             if (femaleRadioButton.Checked)
             {
-                gender = 0;
+                gender = BaseSaveCalKitDlg.CONN_FEMALE;
             }
             else if (maleRadioButton.Checked)
             {
-                gender = 1;
+                gender = BaseSaveCalKitDlg.CONN_MALE;
             }
 
             if (openRadioButton.Checked)
             {
-                discont = 0;
+                discont = BaseSaveCalKitDlg.CONN_OPEN;
             }
             else if (shortRadioButton.Checked)
             {
-                discont = 1;
+                discont = BaseSaveCalKitDlg.CONN_SHORT;
             }
 
             // The for loop increments index once more after the match sets compFound, so the
