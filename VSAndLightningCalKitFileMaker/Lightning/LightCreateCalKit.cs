@@ -40,14 +40,14 @@ namespace VSAndLightningCalKitFileMaker.Lightning
         {
             // Index 0 ignores both gender and discontinuity, and index 3 ignores gender only; the
             // matching in createButton_Click applies the same rules.
-            if (connectorGeomComboBox.SelectedIndex == 0)
+            if (connectorGeomComboBox.SelectedIndex == (int)CalKitFileMaker.ConnType.Wav)
             {
                 femaleRadioButton.Enabled = false;
                 maleRadioButton.Enabled = false;
                 openRadioButton.Enabled = false;
                 shortRadioButton.Enabled = false;
             }
-            else if (connectorGeomComboBox.SelectedIndex == 3)
+            else if (connectorGeomComboBox.SelectedIndex == (int)CalKitFileMaker.ConnType.G7)
             {
                 femaleRadioButton.Enabled = false;
                 maleRadioButton.Enabled = false;
@@ -110,12 +110,12 @@ namespace VSAndLightningCalKitFileMaker.Lightning
                  index++)
             {
                 if (connectorGeomComboBox.SelectedIndex == (short)calKitForm.compTypesArr[index].geometry &&
-                    connectorGeomComboBox.SelectedIndex == 0)
+                    connectorGeomComboBox.SelectedIndex == (int)CalKitFileMaker.ConnType.Wav)
                 {
                     compFound = true;
                 }
                 else if (connectorGeomComboBox.SelectedIndex == (short)calKitForm.compTypesArr[index].geometry &&
-                         connectorGeomComboBox.SelectedIndex == 3 &&
+                         connectorGeomComboBox.SelectedIndex == (int)CalKitFileMaker.ConnType.G7 &&
                          discont == calKitForm.compTypesArr[index].discontinuity)
                 {
                     compFound = true;
