@@ -16,22 +16,22 @@ namespace VSAndLightningCalKitFileMaker.Lightning.View
         /// </summary>
         public void updateCoefficients(CalKitFileMaker calKitForm)
         {
-            CalKitFileMaker.ShortKit para = calKitForm.tempShortKit;
+            CalKitFileMaker.ShortKit tempShortKit = calKitForm.tempShortKit;
             short ndx = calKitForm.tempArrNdx;
             // A negative index means nothing is staged, so every label keeps its previous text.
             if (ndx > -1)
             {
                 testPortTextLabel.Text = calKitForm.compTypesArr[ndx].portDescr;
                 componentTextLabel.Text = calKitForm.compTypesArr[ndx].connDescr;
-                idTextLabel.Text = new String(para.id);
+                idTextLabel.Text = new String(tempShortKit.id);
                 // N4 gives four decimals with group separators in the current culture, e.g. 1234.5
                 // shows as "1,234.5000 mm".
-                offsetTextLabel.Text = para.offset.ToString("N4") + " mm";
+                offsetTextLabel.Text = tempShortKit.offset.ToString("N4") + " mm";
                 // The suffix is only appended text; the stored value is not scaled here.
-                l0TextLabel.Text = para.l0.ToString("N4") + " e-12";
-                l1TextLabel.Text = para.l1.ToString("N4") + " e-24";
-                l2TextLabel.Text = para.l2.ToString("N4") + " e-33";
-                l3TextLabel.Text = para.l3.ToString("N4") + " e-42";
+                l0TextLabel.Text = tempShortKit.l0.ToString("N4") + " e-12";
+                l1TextLabel.Text = tempShortKit.l1.ToString("N4") + " e-24";
+                l2TextLabel.Text = tempShortKit.l2.ToString("N4") + " e-33";
+                l3TextLabel.Text = tempShortKit.l3.ToString("N4") + " e-42";
             }
         }
 
