@@ -176,21 +176,21 @@ namespace VSAndLightningCalKitFileMaker.VectorStar.Install
 
         private bool IsCalKitNameBlank()
         {
-            bool name;
+            bool isBlank;
             if (calKitNamePE.Text == "")
             {
-                name = true;
+                isBlank = true;
             }
             else
             {                
-                name = false;   
+                isBlank = false;   
             }
-            return name;
+            return isBlank;
         }
 
         private bool IsCalKitNameDuplicate()
         {
-            bool name = false;
+            bool isDuplicate = false;
             String CalKitNameWithoutGendar = "";            
             if (calKitNamePE.Text.EndsWith("(M)") ||
                 calKitNamePE.Text.EndsWith("(F)"))
@@ -206,9 +206,9 @@ namespace VSAndLightningCalKitFileMaker.VectorStar.Install
 
             if (IsLabelDuplicated(CalKitNameWithoutGendar))
             {
-                name = true;
+                isDuplicate = true;
             }
-            return name;
+            return isDuplicate;
         }
 
         public String FileOnDisk { get; set; }
