@@ -215,7 +215,7 @@ namespace VSAndLightningCalKitFileMaker.VectorStar.Install
         
         private bool updateMT()
         {
-            int NumOfBuilinConnector = 15;
+            int NumOfBuilinConnector = (int)ConnectorId.UserDefined1;
             try
             {
                 // convert relative location index to connector index.  
