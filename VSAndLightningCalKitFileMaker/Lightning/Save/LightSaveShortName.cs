@@ -45,7 +45,7 @@ namespace VSAndLightningCalKitFileMaker.Lightning.Save
             Boolean cancel = true;
 
             // Get original filename
-            fileName = calKitForm.compTypesArr[(int)calKitForm.CompArrNdx].fName.ToCharArray();
+            fileName = calKitForm.compTypesArr[calKitForm.CompArrNdx].fName.ToCharArray();
 
             // If we are saving SSLT or SSST, then we want to make sure the connector
             // type is of approriate geometry.  If so, get the number.  Otherwise, warn user.
@@ -54,7 +54,7 @@ namespace VSAndLightningCalKitFileMaker.Lightning.Save
                 cancel = false;
 
                 // Check for correct geometry
-                if (calKitForm.compTypesArr[(int)calKitForm.CompArrNdx].geometry == CalKitFileMaker.ConnType.MM1)
+                if (calKitForm.compTypesArr[calKitForm.CompArrNdx].geometry == CalKitFileMaker.ConnType.MM1)
                 {
                     lightSaveSSSTNum.setParent(this);
 
