@@ -70,7 +70,7 @@ namespace VSAndLightningCalKitFileMaker.VectorStar.Edit
         {
             // W and H need only share a unit since only W/H enters; H of zero, or W of zero in 10
             // * H / W, gives infinity or NaN, which the zero-disallowing boxes are set to reject.
-            double eff = 1.0 + 0.02040816326530612 * Math.Log((Math.Pow((W / H), 4.0) + Math.Pow((W / (52 * H)), 2.0)) / (Math.Pow((W / H), 4.0) + 0.432)) + 0.053475935828877004 * Math.Log(1 + Math.Pow((W / (18.1 * H)), 3));
+            double eff = 1.0 + 1.0 / 49 * Math.Log((Math.Pow((W / H), 4.0) + Math.Pow((W / (52 * H)), 2.0)) / (Math.Pow((W / H), 4.0) + 0.432)) + 1.0 / 18.7 * Math.Log(1 + Math.Pow((W / (18.1 * H)), 3));
             // The 0.053 power of a negative base is NaN, so E must be at least 0.9, the dielectric
             // box's minimum.
             double alpha = 0.564 * Math.Pow(((E - 0.9) / (E + 3)), 0.053);
