@@ -541,7 +541,7 @@ namespace VSAndLightningCalKitFileMaker.VectorStar.Edit
 
             }
             // The note that the kit includes all standards is shown only for coaxial or fixture
-            // kits whose connector is the 7 mm ISO or the N 75-ohm type. ConnetorId keeps its last
+            // kits whose connector is the W1 or the 0.8 mm type. ConnetorId keeps its last
             // value between selections, so a microstrip or waveguide selection is excluded by line
             // type rather than by connector.
             if (LineType != LineType.Microstrip && LineType != LineType.Waveguide &&
