@@ -142,31 +142,31 @@ namespace VSAndLightningCalKitFileMaker.VectorStar.Edit
                      // Coax and Non-Dispersive.
                      if (LineType == VSEnum.LineType.Coaxial || LineType == VSEnum.LineType.NonDispersive)
                      {
-                        (VSReadWrite.vsCalKitAccess.CalKitAccess.SOLXCoaxKits[VSReadWrite.GetAppropriateConnectorId(parent.SOLXId)] as ICalKit).SerialNumber = serialNumberPE.Text;
+                        VSReadWrite.vsCalKitAccess.CalKitAccess.SOLXCoaxKits[VSReadWrite.GetAppropriateConnectorId(parent.SOLXId)].SerialNumber = serialNumberPE.Text;
                      }
                      else
                      {
-                        (VSReadWrite.vsCalKitAccess.CalKitAccess.SOLXMicrostripKits[(VSConsts.SOLXMicrostripConnectorId)parent.SOLXId] as ICalKit).SerialNumber = serialNumberPE.Text;
+                        VSReadWrite.vsCalKitAccess.CalKitAccess.SOLXMicrostripKits[(VSConsts.SOLXMicrostripConnectorId)parent.SOLXId].SerialNumber = serialNumberPE.Text;
                      }
                      break;
                   case VSEnum.CalMethod.SSLT:
                      if (LineType == VSEnum.LineType.Coaxial || LineType == VSEnum.LineType.NonDispersive)
                      {
-                        (VSReadWrite.vsCalKitAccess.CalKitAccess.SSLTCoaxKits[VSReadWrite.GetAppropriateConnectorId(parent.SSLTId)] as ICalKit).SerialNumber = serialNumberPE.Text;
+                        VSReadWrite.vsCalKitAccess.CalKitAccess.SSLTCoaxKits[VSReadWrite.GetAppropriateConnectorId(parent.SSLTId)].SerialNumber = serialNumberPE.Text;
                      }
                      else
                      {
-                        (VSReadWrite.vsCalKitAccess.CalKitAccess.SSLTMicrostripKits[(VSConsts.SSLTMicrostripConnectorId)parent.SSLTId] as ICalKit).SerialNumber = serialNumberPE.Text;
+                        VSReadWrite.vsCalKitAccess.CalKitAccess.SSLTMicrostripKits[(VSConsts.SSLTMicrostripConnectorId)parent.SSLTId].SerialNumber = serialNumberPE.Text;
                      }
                      break;
                   case VSEnum.CalMethod.SSST:
                      if (LineType == VSEnum.LineType.Coaxial || LineType == VSEnum.LineType.NonDispersive)
                      {
-                        (VSReadWrite.vsCalKitAccess.CalKitAccess.SSSTCoaxKits[VSReadWrite.GetAppropriateConnectorId(parent.SSSTId)] as ICalKit).SerialNumber = serialNumberPE.Text;
+                        VSReadWrite.vsCalKitAccess.CalKitAccess.SSSTCoaxKits[VSReadWrite.GetAppropriateConnectorId(parent.SSSTId)].SerialNumber = serialNumberPE.Text;
                      }
                      else
                      {
-                        (VSReadWrite.vsCalKitAccess.CalKitAccess.SSSTMicrostripKits[(VSConsts.SSSTMicrostripConnectorId)parent.SSSTId] as ICalKit).SerialNumber = serialNumberPE.Text;
+                        VSReadWrite.vsCalKitAccess.CalKitAccess.SSSTMicrostripKits[(VSConsts.SSSTMicrostripConnectorId)parent.SSSTId].SerialNumber = serialNumberPE.Text;
                      }
                      break;
                }
@@ -176,13 +176,13 @@ namespace VSAndLightningCalKitFileMaker.VectorStar.Edit
                {
                   case VSEnum.CalMethod.SOLT:
                   case VSEnum.CalMethod.SOLR:
-                     (VSReadWrite.vsCalKitAccess.CalKitAccess.SOLXWaveGuideKits[parent.SOLXWaveguideId] as ICalKit).SerialNumber = serialNumberPE.Text;
+                     VSReadWrite.vsCalKitAccess.CalKitAccess.SOLXWaveGuideKits[parent.SOLXWaveguideId].SerialNumber = serialNumberPE.Text;
                      break;
                   case VSEnum.CalMethod.SSLT:
-                     (VSReadWrite.vsCalKitAccess.CalKitAccess.SSLTWaveGuideKits[parent.SSLTWaveguideId] as ICalKit).SerialNumber = serialNumberPE.Text;
+                     VSReadWrite.vsCalKitAccess.CalKitAccess.SSLTWaveGuideKits[parent.SSLTWaveguideId].SerialNumber = serialNumberPE.Text;
                      break;
                   case VSEnum.CalMethod.SSST:
-                     (VSReadWrite.vsCalKitAccess.CalKitAccess.SSSTWaveGuideKits[parent.SSSTWaveguideId] as ICalKit).SerialNumber = serialNumberPE.Text;
+                     VSReadWrite.vsCalKitAccess.CalKitAccess.SSSTWaveGuideKits[parent.SSSTWaveguideId].SerialNumber = serialNumberPE.Text;
                      break;
                }
                break;
@@ -274,13 +274,13 @@ namespace VSAndLightningCalKitFileMaker.VectorStar.Edit
                      }
                      if (LineType == VSEnum.LineType.Coaxial || LineType == VSEnum.LineType.NonDispersive)
                      {
-                        this.connectorLabelPE.Text = (VSReadWrite.vsCalKitAccess.CalKitAccess.SOLXCoaxKits[VSReadWrite.GetAppropriateConnectorId(parent.SOLXId)] as ICalKit).Label;
-                        this.serialNumberPE.Text = (VSReadWrite.vsCalKitAccess.CalKitAccess.SOLXCoaxKits[VSReadWrite.GetAppropriateConnectorId(parent.SOLXId)] as ICalKit).SerialNumber.ToString();
+                        this.connectorLabelPE.Text = VSReadWrite.vsCalKitAccess.CalKitAccess.SOLXCoaxKits[VSReadWrite.GetAppropriateConnectorId(parent.SOLXId)].Label;
+                        this.serialNumberPE.Text = VSReadWrite.vsCalKitAccess.CalKitAccess.SOLXCoaxKits[VSReadWrite.GetAppropriateConnectorId(parent.SOLXId)].SerialNumber.ToString();
                      }
                      else
                      {
-                        this.connectorLabelPE.Text = (VSReadWrite.vsCalKitAccess.CalKitAccess.SOLXMicrostripKits[(VSConsts.SOLXMicrostripConnectorId)parent.SOLXId] as ICalKit).Label;
-                        this.serialNumberPE.Text = (VSReadWrite.vsCalKitAccess.CalKitAccess.SOLXMicrostripKits[(VSConsts.SOLXMicrostripConnectorId)parent.SOLXId] as ICalKit).SerialNumber.ToString();
+                        this.connectorLabelPE.Text = VSReadWrite.vsCalKitAccess.CalKitAccess.SOLXMicrostripKits[(VSConsts.SOLXMicrostripConnectorId)parent.SOLXId].Label;
+                        this.serialNumberPE.Text = VSReadWrite.vsCalKitAccess.CalKitAccess.SOLXMicrostripKits[(VSConsts.SOLXMicrostripConnectorId)parent.SOLXId].SerialNumber.ToString();
                      }
                      break;
                   case VSEnum.CalMethod.SSLT:
@@ -291,13 +291,13 @@ namespace VSAndLightningCalKitFileMaker.VectorStar.Edit
                      (this.calKitFemale as UserDefineSSLLControl).ConnectorId = parent.SSLTId;
                      if (LineType == VSEnum.LineType.Coaxial || LineType == VSEnum.LineType.NonDispersive)
                      {
-                        this.connectorLabelPE.Text = (VSReadWrite.vsCalKitAccess.CalKitAccess.SSLTCoaxKits[VSReadWrite.GetAppropriateConnectorId(parent.SSLTId)] as ICalKit).Label;
-                        this.serialNumberPE.Text = (VSReadWrite.vsCalKitAccess.CalKitAccess.SSLTCoaxKits[VSReadWrite.GetAppropriateConnectorId(parent.SSLTId)] as ICalKit).SerialNumber.ToString();
+                        this.connectorLabelPE.Text = VSReadWrite.vsCalKitAccess.CalKitAccess.SSLTCoaxKits[VSReadWrite.GetAppropriateConnectorId(parent.SSLTId)].Label;
+                        this.serialNumberPE.Text = VSReadWrite.vsCalKitAccess.CalKitAccess.SSLTCoaxKits[VSReadWrite.GetAppropriateConnectorId(parent.SSLTId)].SerialNumber.ToString();
                      }
                      else
                      {
-                        this.connectorLabelPE.Text = (VSReadWrite.vsCalKitAccess.CalKitAccess.SSLTMicrostripKits[(VSConsts.SSLTMicrostripConnectorId)parent.SSLTId] as ICalKit).Label;
-                        this.serialNumberPE.Text = (VSReadWrite.vsCalKitAccess.CalKitAccess.SSLTMicrostripKits[(VSConsts.SSLTMicrostripConnectorId)parent.SSLTId] as ICalKit).SerialNumber.ToString();
+                        this.connectorLabelPE.Text = VSReadWrite.vsCalKitAccess.CalKitAccess.SSLTMicrostripKits[(VSConsts.SSLTMicrostripConnectorId)parent.SSLTId].Label;
+                        this.serialNumberPE.Text = VSReadWrite.vsCalKitAccess.CalKitAccess.SSLTMicrostripKits[(VSConsts.SSLTMicrostripConnectorId)parent.SSLTId].SerialNumber.ToString();
                      }
                      break;
                   case VSEnum.CalMethod.SSST:
@@ -308,13 +308,13 @@ namespace VSAndLightningCalKitFileMaker.VectorStar.Edit
                      (this.calKitFemale as UserDefineSSSControl).ConnectorId = parent.SSSTId;
                      if (LineType == VSEnum.LineType.Coaxial || LineType == VSEnum.LineType.NonDispersive)
                      {
-                        this.connectorLabelPE.Text = (VSReadWrite.vsCalKitAccess.CalKitAccess.SSSTCoaxKits[VSReadWrite.GetAppropriateConnectorId(parent.SSSTId)] as ICalKit).Label;
-                        this.serialNumberPE.Text = (VSReadWrite.vsCalKitAccess.CalKitAccess.SSSTCoaxKits[VSReadWrite.GetAppropriateConnectorId(parent.SSSTId)] as ICalKit).SerialNumber.ToString();
+                        this.connectorLabelPE.Text = VSReadWrite.vsCalKitAccess.CalKitAccess.SSSTCoaxKits[VSReadWrite.GetAppropriateConnectorId(parent.SSSTId)].Label;
+                        this.serialNumberPE.Text = VSReadWrite.vsCalKitAccess.CalKitAccess.SSSTCoaxKits[VSReadWrite.GetAppropriateConnectorId(parent.SSSTId)].SerialNumber.ToString();
                      }
                      else
                      {
-                        this.connectorLabelPE.Text = (VSReadWrite.vsCalKitAccess.CalKitAccess.SSSTMicrostripKits[(VSConsts.SSSTMicrostripConnectorId)parent.SSSTId] as ICalKit).Label;
-                        this.serialNumberPE.Text = (VSReadWrite.vsCalKitAccess.CalKitAccess.SSSTMicrostripKits[(VSConsts.SSSTMicrostripConnectorId)parent.SSSTId] as ICalKit).SerialNumber.ToString();
+                        this.connectorLabelPE.Text = VSReadWrite.vsCalKitAccess.CalKitAccess.SSSTMicrostripKits[(VSConsts.SSSTMicrostripConnectorId)parent.SSSTId].Label;
+                        this.serialNumberPE.Text = VSReadWrite.vsCalKitAccess.CalKitAccess.SSSTMicrostripKits[(VSConsts.SSSTMicrostripConnectorId)parent.SSSTId].SerialNumber.ToString();
                      }
                      break;
                }
@@ -340,23 +340,23 @@ namespace VSAndLightningCalKitFileMaker.VectorStar.Edit
                      saveEnabled = false;
                      this.calKitMale = new UserDefineWaveguideSOLLControl();
                      (this.calKitMale as UserDefineWaveguideSOLLControl).SOLXWaveguideId = parent.SOLXWaveguideId;
-                     this.connectorLabelPE.Text = (VSReadWrite.vsCalKitAccess.CalKitAccess.SOLXWaveGuideKits[parent.SOLXWaveguideId] as ICalKit).Label;;
-                     this.serialNumberPE.Text = (VSReadWrite.vsCalKitAccess.CalKitAccess.SOLXWaveGuideKits[parent.SOLXWaveguideId] as ICalKit).SerialNumber.ToString();
+                     this.connectorLabelPE.Text = VSReadWrite.vsCalKitAccess.CalKitAccess.SOLXWaveGuideKits[parent.SOLXWaveguideId].Label;
+                     this.serialNumberPE.Text = VSReadWrite.vsCalKitAccess.CalKitAccess.SOLXWaveGuideKits[parent.SOLXWaveguideId].SerialNumber.ToString();
                      restoreToDefaultAvail = false;
                      break;
                   case VSEnum.CalMethod.SSLT:
                      this.Text += SSLT;
                      this.calKitMale = new UserDefineWaveguideSSLLControl();
                      (this.calKitMale as UserDefineWaveguideSSLLControl).SSLTWaveguideId = parent.SSLTWaveguideId;
-                     this.connectorLabelPE.Text = (VSReadWrite.vsCalKitAccess.CalKitAccess.SSLTWaveGuideKits[parent.SSLTWaveguideId] as ICalKit).Label;;
-                     this.serialNumberPE.Text = (VSReadWrite.vsCalKitAccess.CalKitAccess.SSLTWaveGuideKits[parent.SSLTWaveguideId] as ICalKit).SerialNumber.ToString();
+                     this.connectorLabelPE.Text = VSReadWrite.vsCalKitAccess.CalKitAccess.SSLTWaveGuideKits[parent.SSLTWaveguideId].Label;
+                     this.serialNumberPE.Text = VSReadWrite.vsCalKitAccess.CalKitAccess.SSLTWaveGuideKits[parent.SSLTWaveguideId].SerialNumber.ToString();
                      break;
                   case VSEnum.CalMethod.SSST:
                      this.Text += SSST;
                      this.calKitMale = new UserDefineWaveguideSSSControl();
                      (this.calKitMale as UserDefineWaveguideSSSControl).SSSTWaveguideId = parent.SSSTWaveguideId;
-                     this.connectorLabelPE.Text = (VSReadWrite.vsCalKitAccess.CalKitAccess.SSSTWaveGuideKits[parent.SSSTWaveguideId] as ICalKit).Label;;
-                     this.serialNumberPE.Text = (VSReadWrite.vsCalKitAccess.CalKitAccess.SSSTWaveGuideKits[parent.SSSTWaveguideId] as ICalKit).SerialNumber.ToString();
+                     this.connectorLabelPE.Text = VSReadWrite.vsCalKitAccess.CalKitAccess.SSSTWaveGuideKits[parent.SSSTWaveguideId].Label;
+                     this.serialNumberPE.Text = VSReadWrite.vsCalKitAccess.CalKitAccess.SSSTWaveGuideKits[parent.SSSTWaveguideId].SerialNumber.ToString();
                      restoreToDefaultAvail = false;
                      break;
                }
